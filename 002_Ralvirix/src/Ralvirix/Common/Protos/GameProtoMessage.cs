@@ -30,7 +30,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
     /// <summary>
     /// Enum fields default to their zero-valued Undefined member, which is never written.
     /// </summary>
-    private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Undefined;
+    private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running;
     /// <summary>Field number for the "league_name" field.</summary>
     public const int LeagueNameFieldNumber = 3;
     /// <summary>Field number for the "home_team_name" field.</summary>
@@ -131,7 +131,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
     private bool isSwapped_;
     /// <summary>Field number for the "league_class" field.</summary>
     public const int LeagueClassFieldNumber = 39;
-    private global::Ralvirix.Common.Protos.LeagueClassProtoEnum leagueClass_ = global::Ralvirix.Common.Protos.LeagueClassProtoEnum.LeagueClassUndefined;
+    private global::Ralvirix.Common.Protos.LeagueClassProtoEnum leagueClass_ = global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default;
     /// <summary>Field number for the "home_team_goals_HT" field.</summary>
     public const int HomeTeamGoalsHTFieldNumber = 41;
     private int homeTeamGoalsHT_;
@@ -140,7 +140,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
     private int awayTeamGoalsHT_;
     /// <summary>Field number for the "sport_type" field.</summary>
     public const int SportTypeFieldNumber = 43;
-    private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Undefined;
+    private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public static pb::MessageParser<GameProtoMessage> Parser { get { return _parser; } }
@@ -674,7 +674,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         // always get the same hash. XOR makes the result independent of the order of these lines.
         int hash = 1;
         if (GameId.Length != 0) hash ^= GameId.GetHashCode();
-        if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Undefined) hash ^= PlayType.GetHashCode();
+        if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) hash ^= PlayType.GetHashCode();
         if (LeagueName.Length != 0) hash ^= LeagueName.GetHashCode();
         if (HomeTeamName.Length != 0) hash ^= HomeTeamName.GetHashCode();
         if (AwayTeamName.Length != 0) hash ^= AwayTeamName.GetHashCode();
@@ -712,10 +712,10 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (FullDuration != 0) hash ^= FullDuration.GetHashCode();
         if (LeagueSortIndex != 0) hash ^= LeagueSortIndex.GetHashCode();
         if (IsSwapped != false) hash ^= IsSwapped.GetHashCode();
-        if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.LeagueClassUndefined) hash ^= LeagueClass.GetHashCode();
+        if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) hash ^= LeagueClass.GetHashCode();
         if (HomeTeamGoalsHT != 0) hash ^= HomeTeamGoalsHT.GetHashCode();
         if (AwayTeamGoalsHT != 0) hash ^= AwayTeamGoalsHT.GetHashCode();
-        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Undefined) hash ^= SportType.GetHashCode();
+        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
         if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
         }
@@ -737,7 +737,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
             output.WriteRawTag(10);
             output.WriteString(GameId);
         }
-        if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Undefined) {
+        if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
             output.WriteRawTag(16);
             output.WriteEnum((int) PlayType);
         }
@@ -889,7 +889,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
             output.WriteRawTag(176, 2);
             output.WriteBool(IsSwapped);
         }
-        if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.LeagueClassUndefined) {
+        if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) {
             output.WriteRawTag(184, 2);
             output.WriteEnum((int) LeagueClass);
         }
@@ -902,7 +902,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
             output.WriteRawTag(213, 2);
             output.WriteSFixed32(AwayTeamGoalsHT);
         }
-        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Undefined) {
+        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             output.WriteRawTag(216, 2);
             output.WriteEnum((int) SportType);
         }
@@ -921,7 +921,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (GameId.Length != 0) {
             size += 1 + pb::CodedOutputStream.ComputeStringSize(GameId);
         }
-        if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Undefined) {
+        if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PlayType);
         }
         if (LeagueName.Length != 0) {
@@ -1038,7 +1038,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (IsSwapped != false) {
             size += 2 + 1;
         }
-        if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.LeagueClassUndefined) {
+        if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) {
             size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) LeagueClass);
         }
         if (HomeTeamGoalsHT != 0) {
@@ -1047,7 +1047,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (AwayTeamGoalsHT != 0) {
             size += 2 + 4;
         }
-        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Undefined) {
+        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
         }
         if (_unknownFields != null) {
@@ -1072,7 +1072,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (other.GameId.Length != 0) {
             GameId = other.GameId;
         }
-        if (other.PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Undefined) {
+        if (other.PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
             PlayType = other.PlayType;
         }
         if (other.LeagueName.Length != 0) {
@@ -1182,7 +1182,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (other.IsSwapped != false) {
             IsSwapped = other.IsSwapped;
         }
-        if (other.LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.LeagueClassUndefined) {
+        if (other.LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) {
             LeagueClass = other.LeagueClass;
         }
         if (other.HomeTeamGoalsHT != 0) {
@@ -1191,7 +1191,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
         if (other.AwayTeamGoalsHT != 0) {
             AwayTeamGoalsHT = other.AwayTeamGoalsHT;
         }
-        if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Undefined) {
+        if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             SportType = other.SportType;
         }
         // Unknown fields from both messages are combined.

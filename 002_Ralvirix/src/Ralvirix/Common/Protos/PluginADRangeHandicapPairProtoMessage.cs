@@ -125,7 +125,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
   /// The first enum member is the default. It is what an unset or absent field reads as, and it is
   /// never written.
   /// </summary>
-  private global::Ralvirix.Common.Protos.HandicapTypeProtoEnum handicapType_ = global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.HandicapTypeProtoEnumHalfWin;
+  private global::Ralvirix.Common.Protos.HandicapTypeProtoEnum handicapType_ = global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Ralvirix.Common.Protos.HandicapTypeProtoEnum HandicapType {
     get { return handicapType_; }
@@ -314,7 +314,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
   /// <summary>
   /// Ft is the default play type, so a message sent with Ft carries no PlayType bytes at all.
   /// </summary>
-  private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.PlayTypeProtoEnumFt;
+  private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Ralvirix.Common.Protos.PlayTypeProtoEnum PlayType {
     get { return playType_; }
@@ -350,7 +350,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
   /// <summary>
   /// Football is the default sport and, like the other defaults, is omitted on the wire.
   /// </summary>
-  private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeProtoEnumFootball;
+  private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public global::Ralvirix.Common.Protos.SportTypeProtoEnum SportType {
     get { return sportType_; }
@@ -414,7 +414,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (TeamGoalsString.Length != 0) hash ^= TeamGoalsString.GetHashCode();
     if (MinutesInPlay != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(MinutesInPlay);
     if (MinutesText.Length != 0) hash ^= MinutesText.GetHashCode();
-    if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.HandicapTypeProtoEnumHalfWin) hash ^= HandicapType.GetHashCode();
+    if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) hash ^= HandicapType.GetHashCode();
     if (LeagueName.Length != 0) hash ^= LeagueName.GetHashCode();
     if (HomeTeamName.Length != 0) hash ^= HomeTeamName.GetHashCode();
     if (AwayTeamName.Length != 0) hash ^= AwayTeamName.GetHashCode();
@@ -433,10 +433,10 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     // consistently.
     hash ^= money_.GetHashCode();
     if (RemovingAll != false) hash ^= RemovingAll.GetHashCode();
-    if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.PlayTypeProtoEnumFt) hash ^= PlayType.GetHashCode();
+    if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) hash ^= PlayType.GetHashCode();
     if (UPBetMoney != 0) hash ^= UPBetMoney.GetHashCode();
     if (DownBetMoney != 0) hash ^= DownBetMoney.GetHashCode();
-    if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeProtoEnumFootball) hash ^= SportType.GetHashCode();
+    if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -472,7 +472,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
       output.WriteRawTag(34);
       output.WriteString(MinutesText);
     }
-    if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.HandicapTypeProtoEnumHalfWin) {
+    if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) {
       output.WriteRawTag(40);
       output.WriteEnum((int) HandicapType);
     }
@@ -541,7 +541,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
       output.WriteRawTag(168, 1);
       output.WriteBool(RemovingAll);
     }
-    if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.PlayTypeProtoEnumFt) {
+    if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
       output.WriteRawTag(176, 1);
       output.WriteEnum((int) PlayType);
     }
@@ -556,7 +556,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
       output.WriteRawTag(197, 1);
       output.WriteSFixed32(DownBetMoney);
     }
-    if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeProtoEnumFootball) {
+    if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       output.WriteRawTag(200, 1);
       output.WriteEnum((int) SportType);
     }
@@ -583,7 +583,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (MinutesText.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(MinutesText);
     }
-    if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.HandicapTypeProtoEnumHalfWin) {
+    if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) HandicapType);
     }
     if (LeagueName.Length != 0) {
@@ -634,7 +634,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (RemovingAll != false) {
       size += 2 + 1;
     }
-    if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.PlayTypeProtoEnumFt) {
+    if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) PlayType);
     }
     if (UPBetMoney != 0) {
@@ -643,7 +643,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (DownBetMoney != 0) {
       size += 2 + 4;
     }
-    if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeProtoEnumFootball) {
+    if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
     }
     // Unknown fields add their stored size, which WriteTo then writes unchanged.
@@ -672,7 +672,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (other.MinutesText.Length != 0) {
       MinutesText = other.MinutesText;
     }
-    if (other.HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.HandicapTypeProtoEnumHalfWin) {
+    if (other.HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) {
       HandicapType = other.HandicapType;
     }
     if (other.LeagueName.Length != 0) {
@@ -723,7 +723,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (other.RemovingAll != false) {
       RemovingAll = other.RemovingAll;
     }
-    if (other.PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.PlayTypeProtoEnumFt) {
+    if (other.PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
       PlayType = other.PlayType;
     }
     if (other.UPBetMoney != 0) {
@@ -732,7 +732,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
     if (other.DownBetMoney != 0) {
       DownBetMoney = other.DownBetMoney;
     }
-    if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypeProtoEnumFootball) {
+    if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       SportType = other.SportType;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
