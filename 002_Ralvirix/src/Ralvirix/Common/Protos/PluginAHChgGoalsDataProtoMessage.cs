@@ -103,7 +103,7 @@ namespace Ralvirix.Common.Protos {
     /// These starting values are the ones that WriteTo, CalculateSize, GetHashCode and MergeFrom
     /// treat as unset. Changing one here without the matching checks breaks round-tripping.
     /// </summary>
-    private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.None;
+    private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running;
 
     /// <summary>Field number for the "PlayTypeName" field.</summary>
     public const int PlayTypeNameFieldNumber = 7;
@@ -111,7 +111,7 @@ namespace Ralvirix.Common.Protos {
 
     /// <summary>Field number for the "HandicapType" field.</summary>
     public const int HandicapTypeFieldNumber = 8;
-    private global::Ralvirix.Common.Protos.HandicapTypeProtoEnum handicapType_ = global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.AH;
+    private global::Ralvirix.Common.Protos.HandicapTypeProtoEnum handicapType_ = global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give;
 
     /// <summary>Field number for the "HandicapTypeName" field.</summary>
     public const int HandicapTypeNameFieldNumber = 9;
@@ -131,7 +131,7 @@ namespace Ralvirix.Common.Protos {
 
     /// <summary>Field number for the "SportType" field.</summary>
     public const int SportTypeFieldNumber = 13;
-    private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.SoccerType;
+    private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
 
     /// <summary>Field number for the "WebName" field.</summary>
     public const int WebNameFieldNumber = 14;
@@ -470,14 +470,14 @@ namespace Ralvirix.Common.Protos {
       if (IsHalf != false) hash ^= IsHalf.GetHashCode();
       if (TeamGoalsString.Length != 0) hash ^= TeamGoalsString.GetHashCode();
       if (OpenTimeString.Length != 0) hash ^= OpenTimeString.GetHashCode();
-      if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.None) hash ^= PlayType.GetHashCode();
+      if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) hash ^= PlayType.GetHashCode();
       if (PlayTypeName.Length != 0) hash ^= PlayTypeName.GetHashCode();
-      if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.AH) hash ^= HandicapType.GetHashCode();
+      if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) hash ^= HandicapType.GetHashCode();
       if (HandicapTypeName.Length != 0) hash ^= HandicapTypeName.GetHashCode();
       if (LeagueName.Length != 0) hash ^= LeagueName.GetHashCode();
       if (HomeTeamName.Length != 0) hash ^= HomeTeamName.GetHashCode();
       if (AwayTeamName.Length != 0) hash ^= AwayTeamName.GetHashCode();
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SoccerType) hash ^= SportType.GetHashCode();
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
       if (WebName.Length != 0) hash ^= WebName.GetHashCode();
       // -0.0 compares equal to 0D here, so it is not hashed. Equals still tells it apart from 0.0,
       // and that is allowed because only equal messages need equal hashes.
@@ -530,7 +530,7 @@ namespace Ralvirix.Common.Protos {
         output.WriteRawTag(42);
         output.WriteString(OpenTimeString);
       }
-      if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.None) {
+      if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
         output.WriteRawTag(48);
         output.WriteEnum((int) PlayType);
       }
@@ -538,7 +538,7 @@ namespace Ralvirix.Common.Protos {
         output.WriteRawTag(58);
         output.WriteString(PlayTypeName);
       }
-      if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.AH) {
+      if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) {
         output.WriteRawTag(64);
         output.WriteEnum((int) HandicapType);
       }
@@ -558,7 +558,7 @@ namespace Ralvirix.Common.Protos {
         output.WriteRawTag(98);
         output.WriteString(AwayTeamName);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SoccerType) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         output.WriteRawTag(104);
         output.WriteEnum((int) SportType);
       }
@@ -635,13 +635,13 @@ namespace Ralvirix.Common.Protos {
       if (OpenTimeString.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(OpenTimeString);
       }
-      if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.None) {
+      if (PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) PlayType);
       }
       if (PlayTypeName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(PlayTypeName);
       }
-      if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.AH) {
+      if (HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) HandicapType);
       }
       if (HandicapTypeName.Length != 0) {
@@ -656,7 +656,7 @@ namespace Ralvirix.Common.Protos {
       if (AwayTeamName.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(AwayTeamName);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SoccerType) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
       }
       if (WebName.Length != 0) {
@@ -719,13 +719,13 @@ namespace Ralvirix.Common.Protos {
       if (other.OpenTimeString.Length != 0) {
         OpenTimeString = other.OpenTimeString;
       }
-      if (other.PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.None) {
+      if (other.PlayType != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
         PlayType = other.PlayType;
       }
       if (other.PlayTypeName.Length != 0) {
         PlayTypeName = other.PlayTypeName;
       }
-      if (other.HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.AH) {
+      if (other.HandicapType != global::Ralvirix.Common.Protos.HandicapTypeProtoEnum.Give) {
         HandicapType = other.HandicapType;
       }
       if (other.HandicapTypeName.Length != 0) {
@@ -740,7 +740,7 @@ namespace Ralvirix.Common.Protos {
       if (other.AwayTeamName.Length != 0) {
         AwayTeamName = other.AwayTeamName;
       }
-      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SoccerType) {
+      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         SportType = other.SportType;
       }
       if (other.WebName.Length != 0) {
