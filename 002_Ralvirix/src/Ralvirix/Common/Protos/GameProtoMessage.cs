@@ -10,7 +10,7 @@ namespace Ralvirix.Common.Protos {
 #region Messages
 /// <summary>
 /// Data record for one match. All fields follow the proto3 rule that a value equal to its default
-/// (empty string, 0, false, or the enum's Undefined member) is never written. On the wire, a score
+/// (empty string, 0, false, or the enum's zero member) is never written. On the wire, a score
 /// of 0 and an absent score are therefore the same thing. The debugger shows the ToString text
 /// without quotes.
 /// </summary>
@@ -28,7 +28,7 @@ public sealed class GameProtoMessage : pb::IMessage<GameProtoMessage>
     /// <summary>Field number for the "play_type" field.</summary>
     public const int PlayTypeFieldNumber = 2;
     /// <summary>
-    /// Enum fields default to their zero-valued Undefined member, which is never written.
+    /// Enum fields default to their zero-valued member, which is never written.
     /// </summary>
     private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running;
     /// <summary>Field number for the "league_name" field.</summary>

@@ -312,7 +312,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
   /// <summary>Field number for the "PlayType" field.</summary>
   public const int PlayTypeFieldNumber = 22;
   /// <summary>
-  /// Ft is the default play type, so a message sent with Ft carries no PlayType bytes at all.
+  /// Running is the default play type, so a message sent with Running carries no PlayType bytes at all.
   /// </summary>
   private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -348,7 +348,7 @@ public sealed class PluginADRangeHandicapPairProtoMessage : pb::IMessage<PluginA
   /// <summary>Field number for the "SportType" field.</summary>
   public const int SportTypeFieldNumber = 25;
   /// <summary>
-  /// Football is the default sport and, like the other defaults, is omitted on the wire.
+  /// Soccer is the default sport and, like the other defaults, is omitted on the wire.
   /// </summary>
   private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
