@@ -101,7 +101,7 @@ namespace L
             Application.ApplicationExit += new System.EventHandler(OnApplicationExit);
             Application.SetCompatibleTextRenderingDefault(false);
             BonusSkins.Register();
-            SkinManager.EnableFormSkins();
+            DevExpress.Skins.SkinManager.EnableFormSkins();
             CurrencyDataController.DisableThreadingProblemsDetection = true;
             LU.Configure();
             using (LQ loginForm = new LQ())

@@ -1,0 +1,15 @@
+namespace L
+{
+    using Common.Logging;
+
+    /// <summary>
+    /// The program's logger, written through the Common.Logging adapter that MO.A sets up.
+    /// </summary>
+    internal class E
+    {
+        public static ILog B()
+        {
+            return LogManager.GetLogger(typeof(E));
+        }
+    }
+}

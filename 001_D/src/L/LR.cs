@@ -1,0 +1,67 @@
+namespace L
+{
+    using Ralvirix.Common.Models;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Base of the work windows: runs a WorkStartInfo's handler on a BackgroundWorker and shows
+    /// its progress. Cancel asks the work to stop; the window closes when the work ends if
+    /// AutoClose is set.
+    /// </summary>
+    internal class LR : Form
+    {
+        private BackgroundWorker worker;
+        private WorkArgs workArgs;
+        private WorkStartInfo startInfo;
+
+        /// <summary>
+        /// Whether the title bar offers closing the window.
+        /// </summary>
+        public bool CloseBox
+        {
+            get { return ControlBox; }
+            set { ControlBox = value; }
+        }
+
+        public virtual void A(WorkStartInfo @as)
+        {
+            startInfo = @as;
+            Text = @as.FormTitle;
+            worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = @as.CanCancel };
+            workArgs = new WorkArgs(worker, @as.Argument, @as.CanCancel);
+            worker.DoWork += (sender, e) => @as.Handler(workArgs);
+            worker.ProgressChanged += (sender, e) => OnWorkState((WorkState) e.UserState);
+            worker.RunWorkerCompleted += (sender, e) => A();
+            FormClosing += (sender, e) => workArgs.Cancel();
+            Shown += (sender, e) => worker.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Runs when the work has ended.
+        /// </summary>
+        protected virtual void A()
+        {
+            if (startInfo.AutoClose)
+            {
+                DialogResult = DialogResult.OK;
+            }
+        }
+
+        private void OnWorkState(WorkState state)
+        {
+            foreach (Control control in Controls)
+            {
+                if (control is Label)
+                {
+                    control.Text = state.Text ?? state.FormatText;
+                }
+                else if (control is ProgressBar bar && state.Count > 0)
+                {
+                    bar.Style = ProgressBarStyle.Continuous;
+                    bar.Value = state.Percent;
+                }
+            }
+        }
+    }
+}
