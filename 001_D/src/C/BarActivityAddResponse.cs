@@ -62,7 +62,7 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
 
       /// <summary>
       /// Strings start empty and setters reject null, so the Length checks never meet null. Empty,
-      /// zero and NONE all mean not set and are never written.
+      /// zero and Soccer all mean not set and are never written.
       /// </summary>
       private string token_ = "";
       private string uid_ = "";
@@ -78,9 +78,9 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
       private long signUpBeginTime_;
       private long signUpEndTime_;
       /// <summary>
-      /// NONE is the default. It is never written, and a reader treats a missing field 14 as NONE.
+      /// Soccer is the default. It is never written, and a reader treats a missing field 14 as Soccer.
       /// </summary>
-      private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.NONE;
+      private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
       private long status_;
 
       [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -285,7 +285,7 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
         if (UpdatedAt != 0L) hash ^= UpdatedAt.GetHashCode();
         if (SignUpBeginTime != 0L) hash ^= SignUpBeginTime.GetHashCode();
         if (SignUpEndTime != 0L) hash ^= SignUpEndTime.GetHashCode();
-        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.NONE) hash ^= SportType.GetHashCode();
+        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
         if (Status != 0L) hash ^= Status.GetHashCode();
         if (_unknownFields != null) {
           hash ^= _unknownFields.GetHashCode();
@@ -356,7 +356,7 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
           output.WriteRawTag(105);
           output.WriteSFixed64(SignUpEndTime);
         }
-        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.NONE) {
+        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
           // 112 = 14 << 3 | 0, a varint. The enum goes out as its int value, so a number with no
           // named member is still written as it is.
           output.WriteRawTag(112);
@@ -417,7 +417,7 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
         if (SignUpEndTime != 0L) {
           size += 1 + 8;
         }
-        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.NONE) {
+        if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
           // Enum values from 0 to 127 take one varint byte. A negative value is sign-extended and
           // takes ten bytes.
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
@@ -437,7 +437,7 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
           return;
         }
         // Only non-default values overwrite, so a merge cannot reset a field to empty, zero or
-        // NONE. To clear one, set the property directly.
+        // Soccer. To clear one, set the property directly.
         if (other.Token.Length != 0) {
           Token = other.Token;
         }
@@ -477,8 +477,8 @@ internal sealed class BarActivityAddResponse : pb::IMessage<BarActivityAddRespon
         if (other.SignUpEndTime != 0L) {
           SignUpEndTime = other.SignUpEndTime;
         }
-        // Merging in a NONE sport type leaves the current value in place.
-        if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.NONE) {
+        // Merging in a Soccer sport type leaves the current value in place.
+        if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
           SportType = other.SportType;
         }
         if (other.Status != 0L) {

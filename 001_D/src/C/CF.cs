@@ -114,7 +114,7 @@ namespace C {
 
     /// <summary>Field number for the "view_order_by" field.</summary>
     public const int ViewOrderByFieldNumber = 7;
-    private global::Ralvirix.Common.Protos.ViewOrderByProtoEnum viewOrderBy_ = global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.ASC;
+    private global::Ralvirix.Common.Protos.ViewOrderByProtoEnum viewOrderBy_ = global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.TimeAsc;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Ralvirix.Common.Protos.ViewOrderByProtoEnum ViewOrderBy {
       get { return viewOrderBy_; }
@@ -155,7 +155,7 @@ namespace C {
       if (IsEsports != false) hash ^= IsEsports.GetHashCode();
       if (IsAutoAtt != false) hash ^= IsAutoAtt.GetHashCode();
       if (IsOpenView != false) hash ^= IsOpenView.GetHashCode();
-      if (ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.ASC) hash ^= ViewOrderBy.GetHashCode();
+      if (ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.TimeAsc) hash ^= ViewOrderBy.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -187,7 +187,7 @@ namespace C {
         output.WriteRawTag(48);
         output.WriteBool(IsOpenView);
       }
-      if (ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.ASC) {
+      if (ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.TimeAsc) {
         output.WriteRawTag(56);
         output.WriteEnum((int) ViewOrderBy);
       }
@@ -213,7 +213,7 @@ namespace C {
       if (IsOpenView != false) {
         size += 1 + 1;
       }
-      if (ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.ASC) {
+      if (ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.TimeAsc) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ViewOrderBy);
       }
       if (_unknownFields != null) {
@@ -241,7 +241,7 @@ namespace C {
       if (other.IsOpenView != false) {
         IsOpenView = other.IsOpenView;
       }
-      if (other.ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.ASC) {
+      if (other.ViewOrderBy != global::Ralvirix.Common.Protos.ViewOrderByProtoEnum.TimeAsc) {
         ViewOrderBy = other.ViewOrderBy;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -11,7 +11,7 @@ namespace C {
         , pb::IDeepCloneable<CK>
     {
       /// <summary>
-      /// Each field is written only when it differs from its default (empty string, Unknown, Cn,
+      /// Each field is written only when it differs from its default (empty string, Unknown, Running,
       /// false, empty map), so a reader cannot tell a default value from a missing one.
       /// </summary>
       private static readonly pb::MessageParser<CK> _parser = new pb::MessageParser<CK>(() => new CK());
@@ -65,14 +65,14 @@ namespace C {
       private string remark_ = "";
 
       public const int BIB = 8;
-      private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Unknown;
+      private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
 
       /// <summary>
-      /// Cn is this field's default. WriteTo, CalculateSize, GetHashCode and MergeFrom all treat it
-      /// as unset, so Cn is never sent and never overwrites another value in a merge.
+      /// Running is this field's default. WriteTo, CalculateSize, GetHashCode and MergeFrom all treat it
+      /// as unset, so Running is never sent and never overwrites another value in a merge.
       /// </summary>
       public const int BID = 9;
-      private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Cn;
+      private global::Ralvirix.Common.Protos.PlayTypeProtoEnum playType_ = global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running;
 
       public const int BIF = 10;
       /// <summary>
@@ -277,8 +277,8 @@ namespace C {
         if (WTF.Length != 0) hash ^= WTF.GetHashCode();
         if (WTG.Length != 0) hash ^= WTG.GetHashCode();
         if (WTH.Length != 0) hash ^= WTH.GetHashCode();
-        if (WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Unknown) hash ^= WTI.GetHashCode();
-        if (WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Cn) hash ^= WTJ.GetHashCode();
+        if (WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= WTI.GetHashCode();
+        if (WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) hash ^= WTJ.GetHashCode();
         hash ^= WTK.GetHashCode();
         if (WTL != false) hash ^= WTL.GetHashCode();
         if (_unknownFields != null) {
@@ -324,11 +324,11 @@ namespace C {
           output.WriteRawTag(58);
           output.WriteString(WTH);
         }
-        if (WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Unknown) {
+        if (WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
           output.WriteRawTag(64);
           output.WriteEnum((int) WTI);
         }
-        if (WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Cn) {
+        if (WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
           output.WriteRawTag(72);
           output.WriteEnum((int) WTJ);
         }
@@ -371,10 +371,10 @@ namespace C {
         if (WTH.Length != 0) {
           size += 1 + pb::CodedOutputStream.ComputeStringSize(WTH);
         }
-        if (WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Unknown) {
+        if (WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WTI);
         }
-        if (WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Cn) {
+        if (WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
           size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) WTJ);
         }
         size += rewards_.CalculateSize(_map_rewards_codec);
@@ -395,7 +395,7 @@ namespace C {
           return;
         }
         // Only non-default values are copied over, so a merge can set a field but never clear it
-        // back to empty, Unknown, Cn or false.
+        // back to empty, Unknown, Running or false.
         if (other.WTB.Length != 0) {
           WTB = other.WTB;
         }
@@ -417,10 +417,10 @@ namespace C {
         if (other.WTH.Length != 0) {
           WTH = other.WTH;
         }
-        if (other.WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Unknown) {
+        if (other.WTI != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
           WTI = other.WTI;
         }
-        if (other.WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Cn) {
+        if (other.WTJ != global::Ralvirix.Common.Protos.PlayTypeProtoEnum.Running) {
           WTJ = other.WTJ;
         }
         // Entries from the other map are merged into this one. The map is not swapped for the

@@ -371,7 +371,7 @@ namespace D
             {
                 num ^= XGY.GetHashCode();
             }
-            if (XGZ != SportTypeProtoEnum.SportTypeNothing)
+            if (XGZ != SportTypeProtoEnum.Soccer)
             {
                 num ^= XGZ.GetHashCode();
             }
@@ -442,7 +442,7 @@ namespace D
                 output.WriteRawTag(74);
                 output.WriteMessage(XGY);
             }
-            if (XGZ != SportTypeProtoEnum.SportTypeNothing)
+            if (XGZ != SportTypeProtoEnum.Soccer)
             {
                 output.WriteRawTag(80);
                 output.WriteEnum((int)XGZ);
@@ -497,7 +497,7 @@ namespace D
             {
                 num += 1 + CodedOutputStream.ComputeMessageSize(XGY);
             }
-            if (XGZ != SportTypeProtoEnum.SportTypeNothing)
+            if (XGZ != SportTypeProtoEnum.Soccer)
             {
                 num += 1 + CodedOutputStream.ComputeEnumSize((int)XGZ);
             }
@@ -510,7 +510,7 @@ namespace D
 
         /// <summary>
         /// Only non-default values in other overwrite, so a merge never resets a field to empty or
-        /// to SportTypeNothing. A null other does nothing.
+        /// to Soccer. A null other does nothing.
         /// </summary>
         [DebuggerNonUserCode]
         public void MergeFrom(DR other)
@@ -564,7 +564,7 @@ namespace D
                 }
                 XGY.MergeFrom(other.XGY);
             }
-            if (other.XGZ != SportTypeProtoEnum.SportTypeNothing)
+            if (other.XGZ != SportTypeProtoEnum.Soccer)
             {
                 XGZ = other.XGZ;
             }

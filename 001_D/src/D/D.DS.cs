@@ -124,7 +124,7 @@ namespace D
         public override int GetHashCode()
         {
             int num = 1;
-            if (XHD != ResponseCodeProtoEnum.ResponseCodeNothing)
+            if (XHD != ResponseCodeProtoEnum.Unknown)
             {
                 num ^= XHD.GetHashCode();
             }
@@ -151,7 +151,7 @@ namespace D
             // Tag 8 is field 1 with wire type 0 (varint), and tag 18 is field 2 with wire type 2
             // (length-delimited). A code of ResponseCodeNothing is not written, so the receiver
             // gets the default.
-            if (XHD != ResponseCodeProtoEnum.ResponseCodeNothing)
+            if (XHD != ResponseCodeProtoEnum.Unknown)
             {
                 output.WriteRawTag(8);
                 output.WriteEnum((int)XHD);
@@ -171,7 +171,7 @@ namespace D
         public int CalculateSize()
         {
             int num = 0;
-            if (XHD != ResponseCodeProtoEnum.ResponseCodeNothing)
+            if (XHD != ResponseCodeProtoEnum.Unknown)
             {
                 num += 1 + CodedOutputStream.ComputeEnumSize((int)XHD);
             }
@@ -195,7 +195,7 @@ namespace D
             }
             // A ResponseCodeNothing code or an empty text in other never overwrites a value
             // already set here.
-            if (other.XHD != ResponseCodeProtoEnum.ResponseCodeNothing)
+            if (other.XHD != ResponseCodeProtoEnum.Unknown)
             {
                 XHD = other.XHD;
             }

@@ -222,10 +222,10 @@ namespace D
         /// <summary>Field number for the "sport_type" field.</summary>
         public const int SportTypeFieldNumber = 10;
         /// <summary>
-        /// None is the default and is never written, so a reader that finds no sport type field
-        /// gets None.
+        /// Soccer is the default and is never written, so a reader that finds no sport type field
+        /// gets Soccer.
         /// </summary>
-        private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.None;
+        private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
         /// <summary>
         ///sport类型
         /// </summary>
@@ -286,7 +286,7 @@ namespace D
             if (WingsEquipId.Length != 0) hash ^= WingsEquipId.GetHashCode();
             if (CreateTime != 0L) hash ^= CreateTime.GetHashCode();
             if (GuildName.Length != 0) hash ^= GuildName.GetHashCode();
-            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) hash ^= SportType.GetHashCode();
+            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
             if (_unknownFields != null)
             {
                 hash ^= _unknownFields.GetHashCode();
@@ -344,7 +344,7 @@ namespace D
                 output.WriteRawTag(74);
                 output.WriteString(GuildName);
             }
-            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) {
+            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
                 output.WriteRawTag(80);
                 output.WriteEnum((int) SportType);
             }
@@ -390,7 +390,7 @@ namespace D
             if (GuildName.Length != 0) {
                 size += 1 + pb::CodedOutputStream.ComputeStringSize(GuildName);
             }
-            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) {
+            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
                 // The enum is written as an int varint. Small positive values take one byte, while
                 // a negative value takes 10.
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
@@ -410,7 +410,7 @@ namespace D
                 return;
             }
             // Only non-default values overwrite, so a merge can never reset a field to empty, zero
-            // or None. To clear a field, set it directly.
+            // or Soccer. To clear a field, set it directly.
             if (other.CharacterName.Length != 0) {
                 CharacterName = other.CharacterName;
             }
@@ -438,7 +438,7 @@ namespace D
             if (other.GuildName.Length != 0) {
                 GuildName = other.GuildName;
             }
-            if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) {
+            if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
                 SportType = other.SportType;
             }
             // Unknown fields from both messages are combined.

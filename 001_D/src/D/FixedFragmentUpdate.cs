@@ -167,7 +167,7 @@ namespace D
 
         /// <summary>Field number for the "sport_type" field.</summary>
         public const int SportTypeFieldNumber = 7;
-        private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.None;
+        private global::Ralvirix.Common.Protos.SportTypeProtoEnum sportType_ = global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer;
         /// <summary>
         ///sport类型
         /// </summary>
@@ -221,7 +221,7 @@ namespace D
             if (BadgeEquipId.Length != 0) hash ^= BadgeEquipId.GetHashCode();
             if (FashionBadgeEquipId.Length != 0) hash ^= FashionBadgeEquipId.GetHashCode();
             if (CreateTime != 0L) hash ^= CreateTime.GetHashCode();
-            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) hash ^= SportType.GetHashCode();
+            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
             if (_unknownFields != null)
             {
                 hash ^= _unknownFields.GetHashCode();
@@ -239,7 +239,7 @@ namespace D
         public void WriteTo(pb::CodedOutputStream output)
         {
             // Fields at their default are not written. The receiver cannot tell an empty string,
-            // zero or None from a field that was never set.
+            // zero or Soccer from a field that was never set.
             if (CharacterName.Length != 0) {
                 output.WriteRawTag(10);
                 output.WriteString(CharacterName);
@@ -265,7 +265,7 @@ namespace D
                 output.WriteRawTag(49);
                 output.WriteSFixed64(CreateTime);
             }
-            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) {
+            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
                 // 56 = 7 << 3 | 0, which is field 7 as a varint.
                 output.WriteRawTag(56);
                 output.WriteEnum((int) SportType);
@@ -300,7 +300,7 @@ namespace D
                 // One tag byte plus the 8 fixed bytes, whatever the value.
                 size += 1 + 8;
             }
-            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) {
+            if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
                 size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
             }
             if (_unknownFields != null) {
@@ -318,7 +318,7 @@ namespace D
                 return;
             }
             // Only non-default values overwrite, so this merge cannot clear a field back to empty,
-            // zero or None.
+            // zero or Soccer.
             if (other.CharacterName.Length != 0) {
                 CharacterName = other.CharacterName;
             }
@@ -337,7 +337,7 @@ namespace D
             if (other.CreateTime != 0L) {
                 CreateTime = other.CreateTime;
             }
-            if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.None) {
+            if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
                 SportType = other.SportType;
             }
             _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

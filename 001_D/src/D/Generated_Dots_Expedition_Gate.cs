@@ -176,9 +176,9 @@ namespace D {
           if (pastpos.Length != 0) hash ^= pastpos.GetHashCode();
           if (currentpos.Length != 0) hash ^= currentpos.GetHashCode();
           if (chickenNumBeforeStart != 0L) hash ^= chickenNumBeforeStart.GetHashCode();
-          // Run is the value this type treats as unset, consistently in hashing, writing, sizing
+          // Soccer is the value this type treats as unset, consistently in hashing, writing, sizing
           // and merging.
-          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) hash ^= sportType.GetHashCode();
+          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= sportType.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -193,7 +193,7 @@ namespace D {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public void WriteTo(pb::CodedOutputStream output) {
-          // Empty strings, a zero count and Run are treated as defaults and are never written. A
+          // Empty strings, a zero count and Soccer are treated as defaults and are never written. A
           // reader therefore cannot tell an explicit default from an absent field. Tags 10 to 42
           // are fields 1 to 5 with wire type 2, length-delimited (for example 1 << 3 | 2 = 10).
           if (name.Length != 0) {
@@ -224,7 +224,7 @@ namespace D {
             output.WriteSFixed64(chickenNumBeforeStart);
           }
           // Tag 56 is field 7 as a varint (7 << 3 | 0).
-          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) {
+          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             output.WriteRawTag(56);
             output.WriteEnum((int) sportType);
           }
@@ -258,7 +258,7 @@ namespace D {
           if (chickenNumBeforeStart != 0L) {
             size += 1 + 8;
           }
-          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) {
+          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) sportType);
           }
           if (_unknownFields != null) {
@@ -274,7 +274,7 @@ namespace D {
             return;
           }
           // Only non-default values overwrite. A merge can therefore never clear a field back to
-          // "", zero or Run. Assign through the property for that.
+          // "", zero or Soccer. Assign through the property for that.
           if (other.name.Length != 0) {
             name = other.name;
           }
@@ -293,7 +293,7 @@ namespace D {
           if (other.chickenNumBeforeStart != 0L) {
             chickenNumBeforeStart = other.chickenNumBeforeStart;
           }
-          if (other.sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) {
+          if (other.sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             sportType = other.sportType;
           }
           // Unknown fields from both messages are combined rather than replaced.
@@ -499,7 +499,7 @@ namespace D {
           if (pastpos.Length != 0) hash ^= pastpos.GetHashCode();
           if (currentpos.Length != 0) hash ^= currentpos.GetHashCode();
           if (chickenNumFinish != 0L) hash ^= chickenNumFinish.GetHashCode();
-          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) hash ^= sportType.GetHashCode();
+          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= sportType.GetHashCode();
           if (_unknownFields != null) {
             hash ^= _unknownFields.GetHashCode();
           }
@@ -539,7 +539,7 @@ namespace D {
             output.WriteRawTag(49);
             output.WriteSFixed64(chickenNumFinish);
           }
-          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) {
+          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             output.WriteRawTag(56);
             output.WriteEnum((int) sportType);
           }
@@ -569,7 +569,7 @@ namespace D {
           if (chickenNumFinish != 0L) {
             size += 1 + 8;
           }
-          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) {
+          if (sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) sportType);
           }
           if (_unknownFields != null) {
@@ -603,7 +603,7 @@ namespace D {
           if (other.chickenNumFinish != 0L) {
             chickenNumFinish = other.chickenNumFinish;
           }
-          if (other.sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Run) {
+          if (other.sportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
             sportType = other.sportType;
           }
           _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

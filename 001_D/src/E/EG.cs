@@ -9,7 +9,7 @@ namespace E {
 
   /// <summary>
   /// A settings message in the protobuf binary format. Each scalar has a default that is never
-  /// written: 0, 0D, false, or SECOND for the two enum fields. A value read back as its default
+  /// written: 0, 0D, false, or Range for the two enum fields. A value read back as its default
   /// cannot be told apart from one that was never set.
   /// </summary>
   internal sealed class EG : pb::IMessage<EG>
@@ -147,11 +147,11 @@ namespace E {
     /// <summary>Field number for the "clearRhythm" field.</summary>
     public const int ClearRhythmFieldNumber = 3;
     /// <summary>
-    /// SECOND is both the starting value and the value every presence check compares against, so it
+    /// Range is both the starting value and the value every presence check compares against, so it
     /// is this field's default on the wire. It is never written, and a message without field 3
-    /// leaves it at SECOND.
+    /// leaves it at Range.
     /// </summary>
-    private global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum clearRhythm_ = global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND;
+    private global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum clearRhythm_ = global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum ClearRhythm {
       get { return clearRhythm_; }
@@ -640,10 +640,10 @@ namespace E {
     /// <summary>Field number for the "migrationTableReferenceDate" field.</summary>
     public const int MigrationTableReferenceDateFieldNumber = 46;
     /// <summary>
-    /// Same default rule as ClearRhythm: SECOND is never written for field 46. It uses tag 368 (46
+    /// Same default rule as ClearRhythm: Range is never written for field 46. It uses tag 368 (46
     /// &lt;&lt; 3 | 0), as the bytes 240, 2.
     /// </summary>
-    private global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum migrationTableReferenceDate_ = global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND;
+    private global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum migrationTableReferenceDate_ = global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum MigrationTableReferenceDate {
       get { return migrationTableReferenceDate_; }
@@ -1177,7 +1177,7 @@ namespace E {
     public override int GetHashCode() {
       int hash = 1;
       if (TcRestCount != 0) hash ^= TcRestCount.GetHashCode();
-      if (ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) hash ^= ClearRhythm.GetHashCode();
+      if (ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) hash ^= ClearRhythm.GetHashCode();
       if (LowHeartrateThreshold != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LowHeartrateThreshold);
       if (AfibCalledFromDevice != false) hash ^= AfibCalledFromDevice.GetHashCode();
       if (SandboxTestTriggerId != 0) hash ^= SandboxTestTriggerId.GetHashCode();
@@ -1212,7 +1212,7 @@ namespace E {
       if (ReadGapSladeCadenceType != 0) hash ^= ReadGapSladeCadenceType.GetHashCode();
       if (IsEBWAllowedViaOptIn != false) hash ^= IsEBWAllowedViaOptIn.GetHashCode();
       if (MaxRepeatAttemptsGpsEng != false) hash ^= MaxRepeatAttemptsGpsEng.GetHashCode();
-      if (MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) hash ^= MigrationTableReferenceDate.GetHashCode();
+      if (MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) hash ^= MigrationTableReferenceDate.GetHashCode();
       if (DailyAggregationDuration != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(DailyAggregationDuration);
       if (PercentMissionModelUsed != false) hash ^= PercentMissionModelUsed.GetHashCode();
       if (UseDeviceTimezone != false) hash ^= UseDeviceTimezone.GetHashCode();
@@ -1268,7 +1268,7 @@ namespace E {
         output.WriteRawTag(21);
         output.WriteSFixed32(TcRestCount);
       }
-      if (ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) {
+      if (ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         output.WriteRawTag(24);
         output.WriteEnum((int) ClearRhythm);
       }
@@ -1410,7 +1410,7 @@ namespace E {
         output.WriteRawTag(232, 2);
         output.WriteBool(MaxRepeatAttemptsGpsEng);
       }
-      if (MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) {
+      if (MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         output.WriteRawTag(240, 2);
         output.WriteEnum((int) MigrationTableReferenceDate);
       }
@@ -1557,7 +1557,7 @@ namespace E {
         // value, because sfixed32 never uses a varint.
         size += 1 + 4;
       }
-      if (ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) {
+      if (ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         // The enum payload is a varint of the underlying int. Values 0 to 127 take one byte; a
         // negative value takes ten.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ClearRhythm);
@@ -1665,7 +1665,7 @@ namespace E {
       if (MaxRepeatAttemptsGpsEng != false) {
         size += 2 + 1;
       }
-      if (MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) {
+      if (MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) MigrationTableReferenceDate);
       }
       if (DailyAggregationDuration != 0D) {
@@ -1766,7 +1766,7 @@ namespace E {
 
     /// <summary>
     /// A scalar in other overwrites this one only when it differs from its default (0, 0D, false or
-    /// SECOND). So a merge can set values but never reset them: with this.TcRestCount = 5 and
+    /// Range). So a merge can set values but never reset them: with this.TcRestCount = 5 and
     /// other.TcRestCount = 0, the result stays 5. A null other is ignored.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -1777,7 +1777,7 @@ namespace E {
       if (other.TcRestCount != 0) {
         TcRestCount = other.TcRestCount;
       }
-      if (other.ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) {
+      if (other.ClearRhythm != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         ClearRhythm = other.ClearRhythm;
       }
       if (other.LowHeartrateThreshold != 0D) {
@@ -1882,7 +1882,7 @@ namespace E {
       if (other.MaxRepeatAttemptsGpsEng != false) {
         MaxRepeatAttemptsGpsEng = other.MaxRepeatAttemptsGpsEng;
       }
-      if (other.MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.SECOND) {
+      if (other.MigrationTableReferenceDate != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         MigrationTableReferenceDate = other.MigrationTableReferenceDate;
       }
       if (other.DailyAggregationDuration != 0D) {

@@ -92,7 +92,7 @@ namespace F {
 
     /// <summary>Field number for the "leagueClass" field.</summary>
     public const int LeagueClassFieldNumber = 5;
-    private global::Ralvirix.Common.Protos.LeagueClassProtoEnum leagueClass_ = global::Ralvirix.Common.Protos.LeagueClassProtoEnum.ELcUnknown;
+    private global::Ralvirix.Common.Protos.LeagueClassProtoEnum leagueClass_ = global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default;
     [global::System.Diagnostics.DebuggerNonUserCode]
     public global::Ralvirix.Common.Protos.LeagueClassProtoEnum LeagueClass {
       get { return leagueClass_; }
@@ -130,8 +130,8 @@ namespace F {
       if (ClientCity.Length != 0) hash ^= ClientCity.GetHashCode();
       if (Position.Length != 0) hash ^= Position.GetHashCode();
       if (PartId != 0L) hash ^= PartId.GetHashCode();
-      // ELcUnknown counts as the unset default: it is left out of the hash, the output and merges.
-      if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.ELcUnknown) hash ^= LeagueClass.GetHashCode();
+      // Default counts as the unset default: it is left out of the hash, the output and merges.
+      if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) hash ^= LeagueClass.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -165,7 +165,7 @@ namespace F {
         output.WriteRawTag(33);
         output.WriteSFixed64(PartId);
       }
-      if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.ELcUnknown) {
+      if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) {
         // Tag 40 = (5 << 3) | 0. The enum travels as a varint.
         output.WriteRawTag(40);
         output.WriteEnum((int) LeagueClass);
@@ -192,7 +192,7 @@ namespace F {
       if (PartId != 0L) {
         size += 1 + 8;
       }
-      if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.ELcUnknown) {
+      if (LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) {
         // Varint length of the enum's number. A negative number takes 10 bytes.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) LeagueClass);
       }
@@ -207,7 +207,7 @@ namespace F {
       if (other == null) {
         return;
       }
-      // Empty strings, a zero identifier and ELcUnknown do not overwrite, so a merge cannot clear
+      // Empty strings, a zero identifier and Default do not overwrite, so a merge cannot clear
       // a field.
       if (other.ClientName.Length != 0) {
         ClientName = other.ClientName;
@@ -221,7 +221,7 @@ namespace F {
       if (other.PartId != 0L) {
         PartId = other.PartId;
       }
-      if (other.LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.ELcUnknown) {
+      if (other.LeagueClass != global::Ralvirix.Common.Protos.LeagueClassProtoEnum.Default) {
         LeagueClass = other.LeagueClass;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -176,7 +176,7 @@ namespace Ralvirix.Protos {
       if (XXH != 0) hash ^= XXH.GetHashCode();
       hash ^= XXI.GetHashCode();
       if (XXJ != false) hash ^= XXJ.GetHashCode();
-      if (XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Paged) hash ^= XXK.GetHashCode();
+      if (XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) hash ^= XXK.GetHashCode();
       if (XXL != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(XXL);
       if (XXM != false) hash ^= XXM.GetHashCode();
       if (XXN != 0) hash ^= XXN.GetHashCode();
@@ -193,7 +193,7 @@ namespace Ralvirix.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public void WriteTo(pb::CodedOutputStream output) {
-      // A field holding its default (0, false or Paged) is left out of the output. A reader then
+      // A field holding its default (0, false or Range) is left out of the output. A reader then
       // sees the same thing as a field never set.
       if (XXH != 0) {
         // Tag 13 is (1 << 3) | 5: field 1 with wire type 5, a fixed 32-bit value.
@@ -207,7 +207,7 @@ namespace Ralvirix.Protos {
         output.WriteRawTag(24);
         output.WriteBool(XXJ);
       }
-      if (XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Paged) {
+      if (XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         output.WriteRawTag(32);
         // Enums are written as varints. A negative value takes ten bytes, and ComputeEnumSize in
         // CalculateSize counts that.
@@ -245,7 +245,7 @@ namespace Ralvirix.Protos {
       if (XXJ != false) {
         size += 1 + 1;
       }
-      if (XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Paged) {
+      if (XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) XXK);
       }
       if (XXL != 0D) {
@@ -269,7 +269,7 @@ namespace Ralvirix.Protos {
         return;
       }
       // A default value in other never overwrites a value here. Merging therefore cannot reset a
-      // field to 0, false or Paged; to clear one, assign the property directly.
+      // field to 0, false or Range; to clear one, assign the property directly.
       if (other.XXH != 0) {
         XXH = other.XXH;
       }
@@ -277,7 +277,7 @@ namespace Ralvirix.Protos {
       if (other.XXJ != false) {
         XXJ = other.XXJ;
       }
-      if (other.XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Paged) {
+      if (other.XXK != global::Ralvirix.Common.Protos.ReadGapTypeProtoEnum.Range) {
         XXK = other.XXK;
       }
       if (other.XXL != 0D) {

@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Ralvirix.Proto.Database {
 #region Messages
 /// <summary>
-/// Protobuf message for per-activity details. Fields at their default (empty string, 0, Walk) are
+/// Protobuf message for per-activity details. Fields at their default (empty string, 0, Soccer) are
 /// skipped by writing, sizing, hashing and merging alike.
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -140,7 +140,7 @@ internal sealed class ActivityDetail : pb::IMessage<ActivityDetail> {
     if (Difficulty != 0) hash ^= Difficulty.GetHashCode();
     if (FileHash != 0L) hash ^= FileHash.GetHashCode();
     if (Galtitude.Length != 0) hash ^= Galtitude.GetHashCode();
-    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) hash ^= Type.GetHashCode();
+    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= Type.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -172,9 +172,9 @@ internal sealed class ActivityDetail : pb::IMessage<ActivityDetail> {
       output.WriteRawTag(34);
       output.WriteString(Galtitude);
     }
-    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       output.WriteRawTag(40);
-      // 40 = 5 << 3 | 0. Walk is never written, so it reads back as the default.
+      // 40 = 5 << 3 | 0. Soccer is never written, so it reads back as the default.
       output.WriteEnum((int) Type);
     }
     if (_unknownFields != null) {
@@ -199,7 +199,7 @@ internal sealed class ActivityDetail : pb::IMessage<ActivityDetail> {
     if (Galtitude.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Galtitude);
     }
-    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     if (_unknownFields != null) {
@@ -226,7 +226,7 @@ internal sealed class ActivityDetail : pb::IMessage<ActivityDetail> {
     if (other.Galtitude.Length != 0) {
       Galtitude = other.Galtitude;
     }
-    if (other.Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (other.Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       Type = other.Type;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Ralvirix.Proto.Database {
 #region Messages
 /// <summary>
-/// Protobuf message for a note attached to an activity. Empty strings, an Id of 0 and the Walk type
+/// Protobuf message for a note attached to an activity. Empty strings, an Id of 0 and the Soccer type
 /// count as unset and are left out of the output.
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -136,7 +136,7 @@ internal sealed class ActivityNote : pb::IMessage<ActivityNote> {
     // Fields at their default are left out of the hash, which keeps it consistent with Equals.
     if (Id != 0L) hash ^= Id.GetHashCode();
     if (Note.Length != 0) hash ^= Note.GetHashCode();
-    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) hash ^= Type.GetHashCode();
+    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= Type.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -168,7 +168,7 @@ internal sealed class ActivityNote : pb::IMessage<ActivityNote> {
       output.WriteRawTag(34);
       output.WriteString(Note);
     }
-    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       // 40 = 5 << 3 | 0, varint.
       output.WriteRawTag(40);
       output.WriteEnum((int) Type);
@@ -195,7 +195,7 @@ internal sealed class ActivityNote : pb::IMessage<ActivityNote> {
     if (Note.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Note);
     }
-    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
     }
     if (_unknownFields != null) {
@@ -222,7 +222,7 @@ internal sealed class ActivityNote : pb::IMessage<ActivityNote> {
     if (other.Note.Length != 0) {
       Note = other.Note;
     }
-    if (other.Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (other.Type != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       Type = other.Type;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -9,7 +9,7 @@ namespace Ralvirix.Proto.Database {
 #region Messages
 /// <summary>
 /// Protobuf message for one stored activity. Fields follow proto3 rules: an empty string, a zero
-/// number or the Walk type is never written, so after a round trip such a field cannot be told
+/// number or the Soccer type is never written, so after a round trip such a field cannot be told
 /// apart from one that was never set.
 /// </summary>
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -207,9 +207,9 @@ internal sealed class ActivityRecord : pb::IMessage<ActivityRecord> {
     if (Gplace.Length != 0) hash ^= Gplace.GetHashCode();
     if (Gstart.Length != 0) hash ^= Gstart.GetHashCode();
     if (Gtimezone.Length != 0) hash ^= Gtimezone.GetHashCode();
-    // Walk is the value treated as the default. WriteTo, CalculateSize and MergeFrom make the same
+    // Soccer is the value treated as the default. WriteTo, CalculateSize and MergeFrom make the same
     // check, and all of them must stay in step.
-    if (Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) hash ^= Gtype.GetHashCode();
+    if (Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= Gtype.GetHashCode();
     if (_unknownFields != null) {
       hash ^= _unknownFields.GetHashCode();
     }
@@ -264,7 +264,7 @@ internal sealed class ActivityRecord : pb::IMessage<ActivityRecord> {
       output.WriteRawTag(74);
       output.WriteString(Gtimezone);
     }
-    if (Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       // 80 = 10 << 3 | 0, the varint wire type.
       output.WriteRawTag(80);
       output.WriteEnum((int) Gtype);
@@ -309,7 +309,7 @@ internal sealed class ActivityRecord : pb::IMessage<ActivityRecord> {
     if (Gtimezone.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(Gtimezone);
     }
-    if (Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Gtype);
     }
     if (_unknownFields != null) {
@@ -324,7 +324,7 @@ internal sealed class ActivityRecord : pb::IMessage<ActivityRecord> {
       return;
     }
     // Only non-default values overwrite, so a merge can never reset a field to empty, zero or
-    // Walk.
+    // Soccer.
     if (other.Gcode.Length != 0) {
       Gcode = other.Gcode;
     }
@@ -352,7 +352,7 @@ internal sealed class ActivityRecord : pb::IMessage<ActivityRecord> {
     if (other.Gtimezone.Length != 0) {
       Gtimezone = other.Gtimezone;
     }
-    if (other.Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walk) {
+    if (other.Gtype != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
       Gtype = other.Gtype;
     }
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
