@@ -23,7 +23,7 @@ public class Chromium : IDisposable
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        _process = Process.Start(new ProcessStartInfo("/usr/bin/chromium", "--headless --no-sandbox --disable-gpu --no-first-run --disable-background-networking --disable-component-update --disable-sync --disable-quic --user-data-dir=" + _dir + " --remote-debugging-port=" + port + " \"data:text/html,<body style='color:red'>\"") { UseShellExecute = false });
+        _process = Process.Start(new ProcessStartInfo("/usr/bin/chromium", "--headless --no-sandbox --disable-gpu --no-first-run --disable-background-networking --disable-component-update --disable-sync --disable-quic --log-level=3 --user-data-dir=" + _dir + " --remote-debugging-port=" + port + " \"data:text/html,<body style='color:red'>\"") { UseShellExecute = false });
         for (int i = 0; Chrome == null; i++)
         {
             try
