@@ -494,14 +494,14 @@ namespace B {
     public override int GetHashCode() {
       int hash = 1;
       // Default values add nothing to the hash. This matches WriteTo, which omits the same values.
-      if (Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeProtoEnum_UNKNOWN) hash ^= Code.GetHashCode();
+      if (Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) hash ^= Code.GetHashCode();
       if (TaskID.Length != 0) hash ^= TaskID.GetHashCode();
       if (AccountName.Length != 0) hash ^= AccountName.GetHashCode();
       if (NickName.Length != 0) hash ^= NickName.GetHashCode();
       if (UserID.Length != 0) hash ^= UserID.GetHashCode();
       if (UUIDLong != 0L) hash ^= UUIDLong.GetHashCode();
-      if (MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.MemberTypeProtoEnum_FirstMember) hash ^= MemberType.GetHashCode();
-      if (IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.LoginStateProtoEnum_Online) hash ^= IState.GetHashCode();
+      if (MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.None) hash ^= MemberType.GetHashCode();
+      if (IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.Success) hash ^= IState.GetHashCode();
       if (HeadImageUrl.Length != 0) hash ^= HeadImageUrl.GetHashCode();
       hash ^= hobby_.GetHashCode();
       hash ^= playerData_.GetHashCode();
@@ -537,7 +537,7 @@ namespace B {
     public void WriteTo(pb::CodedOutputStream output) {
       // The comparison is against the enum's default member. Setting Code to it is the same as
       // never setting it, and a reader gets the default back.
-      if (Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeProtoEnum_UNKNOWN) {
+      if (Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         output.WriteRawTag(8);
         output.WriteEnum((int) Code);
       }
@@ -564,11 +564,11 @@ namespace B {
       }
       // A MemberType equal to FirstMember is not written. The same applies to an IState of Online
       // below, so those values cannot be told apart from "not set".
-      if (MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.MemberTypeProtoEnum_FirstMember) {
+      if (MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.None) {
         output.WriteRawTag(56);
         output.WriteEnum((int) MemberType);
       }
-      if (IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.LoginStateProtoEnum_Online) {
+      if (IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.Success) {
         output.WriteRawTag(64);
         output.WriteEnum((int) IState);
       }
@@ -657,7 +657,7 @@ namespace B {
       // The result must equal the number of bytes WriteTo produces. Any change to a tag, condition
       // or encoding above has to be made here too.
       int size = 0;
-      if (Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeProtoEnum_UNKNOWN) {
+      if (Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Code);
       }
       if (TaskID.Length != 0) {
@@ -676,10 +676,10 @@ namespace B {
         // One tag byte plus 8 fixed bytes gives 9, whatever the value.
         size += 1 + 8;
       }
-      if (MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.MemberTypeProtoEnum_FirstMember) {
+      if (MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.None) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) MemberType);
       }
-      if (IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.LoginStateProtoEnum_Online) {
+      if (IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.Success) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) IState);
       }
       if (HeadImageUrl.Length != 0) {
@@ -749,7 +749,7 @@ namespace B {
       }
       // Only non-default values in the source overwrite. A source with Code at UNKNOWN or an empty
       // TaskID never clears the value already here.
-      if (other.Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeProtoEnum_UNKNOWN) {
+      if (other.Code != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         Code = other.Code;
       }
       if (other.TaskID.Length != 0) {
@@ -767,10 +767,10 @@ namespace B {
       if (other.UUIDLong != 0L) {
         UUIDLong = other.UUIDLong;
       }
-      if (other.MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.MemberTypeProtoEnum_FirstMember) {
+      if (other.MemberType != global::Ralvirix.Common.Protos.MemberTypeProtoEnum.None) {
         MemberType = other.MemberType;
       }
-      if (other.IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.LoginStateProtoEnum_Online) {
+      if (other.IState != global::Ralvirix.Common.Protos.LoginStateProtoEnum.Success) {
         IState = other.IState;
       }
       if (other.HeadImageUrl.Length != 0) {

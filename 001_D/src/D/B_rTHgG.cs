@@ -239,7 +239,7 @@ namespace D {
       if (XIH != 0L) hash ^= XIH.GetHashCode();
       // Same default test as in WriteTo and CalculateSize. These three places must agree, or the
       // size will not match the bytes written.
-      if (XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypePublic) hash ^= XII.GetHashCode();
+      if (XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= XII.GetHashCode();
       if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
       return hash;
     }
@@ -289,9 +289,9 @@ namespace D {
         output.WriteRawTag(73);
         output.WriteSFixed64(XIH);
       }
-      // SportTypePublic is treated as the default, so it is never written. A reader that finds no
-      // field 10 gets SportTypePublic back.
-      if (XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypePublic) {
+      // Soccer is treated as the default, so it is never written. A reader that finds no
+      // field 10 gets Soccer back.
+      if (XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         // Tag 80 is field 10 with wire type 0 (10 << 3 | 0), the varint form used for enums.
         output.WriteRawTag(80);
         output.WriteEnum((int) XII);
@@ -333,7 +333,7 @@ namespace D {
       if (XIH != 0L) {
         size += 1 + 8;
       }
-      if (XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypePublic) {
+      if (XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         // A negative enum value is sign-extended to ten varint bytes. Non-negative values under
         // 128 take one byte.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) XII);
@@ -376,7 +376,7 @@ namespace D {
       if (other.XIH != 0L) {
         XIH = other.XIH;
       }
-      if (other.XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.SportTypePublic) {
+      if (other.XII != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         XII = other.XII;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -545,9 +545,9 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      // ResponseCodeOk is the default code. Like the other defaults it is left out of the hash,
+      // Unknown is the default code. Like the other defaults it is left out of the hash,
       // the size and the wire form.
-      if (XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeOk) hash ^= XIM.GetHashCode();
+      if (XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) hash ^= XIM.GetHashCode();
       if (XIN.Length != 0) hash ^= XIN.GetHashCode();
       hash ^= sports_.GetHashCode();
       if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
@@ -561,9 +561,9 @@ namespace D {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // A reply carrying ResponseCodeOk has no code on the wire at all, and a reader sees
-      // ResponseCodeOk when the field is absent.
-      if (XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeOk) {
+      // A reply carrying Unknown has no code on the wire at all, and a reader sees
+      // Unknown when the field is absent.
+      if (XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         output.WriteRawTag(8);
         output.WriteEnum((int) XIM);
       }
@@ -582,7 +582,7 @@ namespace D {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeOk) {
+      if (XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) XIM);
       }
       if (XIN.Length != 0) {
@@ -600,7 +600,7 @@ namespace D {
       if (other == null) {
         return;
       }
-      if (other.XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.ResponseCodeOk) {
+      if (other.XIM != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         XIM = other.XIM;
       }
       if (other.XIN.Length != 0) {

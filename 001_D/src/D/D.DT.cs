@@ -295,7 +295,7 @@ namespace D
             {
                 num ^= XHP.GetHashCode();
             }
-            if (XHQ != SportTypeProtoEnum.SportTypeNothing)
+            if (XHQ != SportTypeProtoEnum.Soccer)
             {
                 num ^= XHQ.GetHashCode();
             }
@@ -358,7 +358,7 @@ namespace D
                 output.WriteRawTag(66);
                 output.WriteMessage(XHP);
             }
-            if (XHQ != SportTypeProtoEnum.SportTypeNothing)
+            if (XHQ != SportTypeProtoEnum.Soccer)
             {
                 output.WriteRawTag(72);
                 output.WriteEnum((int)XHQ);
@@ -407,7 +407,7 @@ namespace D
             {
                 num += 1 + CodedOutputStream.ComputeMessageSize(XHP);
             }
-            if (XHQ != SportTypeProtoEnum.SportTypeNothing)
+            if (XHQ != SportTypeProtoEnum.Soccer)
             {
                 num += 1 + CodedOutputStream.ComputeEnumSize((int)XHQ);
             }
@@ -467,7 +467,7 @@ namespace D
                 }
                 XHP.MergeFrom(other.XHP);
             }
-            if (other.XHQ != SportTypeProtoEnum.SportTypeNothing)
+            if (other.XHQ != SportTypeProtoEnum.Soccer)
             {
                 XHQ = other.XHQ;
             }

@@ -4,7 +4,7 @@ using Ralvirix.Common.Protos;
 namespace D {
 	/// <summary>
 	/// Message with seven string fields (numbers 1 to 7), a nested DO at field 8 and a sport type
-	/// at field 9. Empty strings, a null DO and INDOOR_WALK are the unset values, and none of them
+	/// at field 9. Empty strings, a null DO and Soccer are the unset values, and none of them
 	/// are written.
 	/// </summary>
 	internal sealed class DP : IMessage<DP> {
@@ -192,7 +192,7 @@ namespace D {
 			if (XGE.Length != 0) hash ^= XGE.GetHashCode();
 			if (XGF.Length != 0) hash ^= XGF.GetHashCode();
 			if (_detail != null) hash ^= XGG.GetHashCode();
-			if (XGH != SportTypeProtoEnum.INDOOR_WALK) hash ^= XGH.GetHashCode();
+			if (XGH != SportTypeProtoEnum.Soccer) hash ^= XGH.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
 			}
@@ -241,7 +241,7 @@ namespace D {
 				output.WriteRawTag(66);
 				output.WriteMessage(XGG);
 			}
-			if (XGH != SportTypeProtoEnum.INDOOR_WALK) {
+			if (XGH != SportTypeProtoEnum.Soccer) {
 				output.WriteRawTag(72);
 				output.WriteEnum((int) XGH);
 			}
@@ -281,7 +281,7 @@ namespace D {
 			if (_detail != null) {
 				size += 1 + CodedOutputStream.ComputeMessageSize(XGG);
 			}
-			if (XGH != SportTypeProtoEnum.INDOOR_WALK) {
+			if (XGH != SportTypeProtoEnum.Soccer) {
 				size += 1 + CodedOutputStream.ComputeEnumSize((int) XGH);
 			}
 			if (_unknownFields != null) {
@@ -296,7 +296,7 @@ namespace D {
 			if (other == null) {
 				return;
 			}
-			// An empty string or INDOOR_WALK in the source never overwrites a value here.
+			// An empty string or Soccer in the source never overwrites a value here.
 			if (other.XFZ.Length != 0) {
 				XFZ = other.XFZ;
 			}
@@ -326,7 +326,7 @@ namespace D {
 				}
 				XGG.MergeFrom(other.XGG);
 			}
-			if (other.XGH != SportTypeProtoEnum.INDOOR_WALK) {
+			if (other.XGH != SportTypeProtoEnum.Soccer) {
 				XGH = other.XGH;
 			}
 			_unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);

@@ -104,7 +104,7 @@ namespace K {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public override int GetHashCode() {
       int hash = 1;
-      if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Ok) hash ^= ResponseCode.GetHashCode();
+      if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) hash ^= ResponseCode.GetHashCode();
       if (Message.Length != 0) hash ^= Message.GetHashCode();
       hash ^= subAccounts_.GetHashCode();
       if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
@@ -118,8 +118,8 @@ namespace K {
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Tag 8 is field 1 with varint wire type (1 << 3 | 0). Ok is the default and is skipped.
-      if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Ok) {
+      // Tag 8 is field 1 with varint wire type (1 << 3 | 0). Unknown is the default and is skipped.
+      if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         output.WriteRawTag(8);
         output.WriteEnum((int) ResponseCode);
       }
@@ -137,7 +137,7 @@ namespace K {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     public int CalculateSize() {
       int size = 0;
-      if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Ok) {
+      if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         // The 1 is the tag byte; field numbers below 16 fit their tag in one byte.
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ResponseCode);
       }
@@ -156,9 +156,9 @@ namespace K {
       if (other == null) {
         return;
       }
-      // Only non-default values overwrite, so a merge can never reset ResponseCode to Ok or clear
+      // Only non-default values overwrite, so a merge can never reset ResponseCode to Unknown or clear
       // Message.
-      if (other.ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Ok) {
+      if (other.ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
         ResponseCode = other.ResponseCode;
       }
       if (other.Message.Length != 0) {

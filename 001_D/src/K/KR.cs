@@ -1,0 +1,42 @@
+using pb = global::Google.Protobuf;
+using pbr = global::Google.Protobuf.Reflection;
+
+namespace K {
+  // Sub-account record of SubAccountQueryResponseRpcReq.
+  public sealed class KR : pb::IMessage<KR> {
+    private static readonly pb::MessageParser<KR> _parser = new pb::MessageParser<KR>(() => new KR());
+    private pb::UnknownFieldSet _unknownFields;
+    public static pb::MessageParser<KR> BACM { get { return _parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return global::A.N.A().MessageTypes[268]; } }
+    pbr::MessageDescriptor pb::IMessage.Descriptor { get { return Descriptor; } }
+    public KR Clone() { var copy = (KR)MemberwiseClone(); copy._unknownFields = pb::UnknownFieldSet.Clone(_unknownFields); return copy; }
+    public override bool Equals(object other) { return Equals(other as KR); }
+    public bool Equals(KR other) { return other != null && object.Equals(_unknownFields, other._unknownFields); }
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+      return hash;
+    }
+    public override string ToString() { return pb::JsonFormatter.ToDiagnosticString(this); }
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) _unknownFields.WriteTo(output);
+    }
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) size += _unknownFields.CalculateSize();
+      return size;
+    }
+    public void MergeFrom(KR other) {
+      if (other == null) return;
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch (tag) {
+          default: _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input); break;
+        }
+      }
+    }
+  }
+}
