@@ -1,0 +1,57 @@
+using Google.Protobuf;
+using Ralvirix.Common.Protos;
+using Xunit;
+
+public class MessageTests
+{
+    // Appends field 99 as a varint, a field none of the messages knows.
+    static byte[] WithUnknownField(IMessage message)
+    {
+        byte[] data = message.ToByteArray();
+        byte[] all = new byte[data.Length + 3];
+        data.CopyTo(all, 0);
+        all[data.Length] = 0x98; all[data.Length + 1] = 0x06; all[data.Length + 2] = 5;
+        return all;
+    }
+
+    [Fact]
+    public void BLParsesBackWhatItWrote()
+    {
+        var bl = new B.BL { Code = ResponseCodeProtoEnum.OK, AccountName = "acc", UUIDLong = 42, Resource = new B.BE(), FriendInfo = new I.IM(), ShieldUserInfo = new C.CB() };
+        bl.Hobby.Add("chess");
+        bl.PlayerData.Add(new B.BC());
+        bl.PlayerVarsProtos.Add(new B.BK());
+        byte[] data = WithUnknownField(bl);
+        var back = B.BL.Parser.ParseFrom(data);
+        Assert.Equal("acc", back.AccountName);
+        Assert.Equal(bl.Hobby, back.Hobby);
+        Assert.Single(back.PlayerData);
+        Assert.NotNull(back.ShieldUserInfo);
+        Assert.Equal(data, back.ToByteArray());
+    }
+
+    [Fact]
+    public void FMParsesBackItsSubRecords()
+    {
+        var fm = new F.FM { STORE_REMOVED = new F.FG(), RANGES_REMOVED = new F.FL() };
+        var back = F.FM.Parser.ParseFrom(WithUnknownField(fm));
+        Assert.NotNull(back.STORE_REMOVED);
+        Assert.NotNull(back.RANGES_REMOVED);
+        Assert.Null(back.STORE_MODIFY);
+        Assert.Equal(WithUnknownField(fm), back.ToByteArray());
+    }
+
+    [Fact]
+    public void DLParsesBackItsRecordsWithTheirFields()
+    {
+        var dl = new D.DL { Ct = 3 };
+        dl.Grps.Add(new D.DA { WZM = "n", WZO = 1.5, WZP = 99, WZU = SportTypeProtoEnum.Basketball });
+        dl.Ucs.Add(new D.DJ { XCX = "league", XDB = 7 });
+        byte[] data = WithUnknownField(dl.Grps[0]);
+        Assert.Equal(data, D.DA.Parser.ParseFrom(data).ToByteArray());
+        var back = D.DL.Parser.ParseFrom(dl.ToByteArray());
+        Assert.Equal(dl, back);
+        Assert.Equal(D.DA.Descriptor, D.DL.Descriptor.FindFieldByNumber(3).MessageType);
+        Assert.Equal(Google.Protobuf.Reflection.FieldType.Double, D.DA.Descriptor.FindFieldByNumber(3).FieldType);
+    }
+}
