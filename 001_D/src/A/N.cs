@@ -296,7 +296,7 @@ namespace A {
             "c3ViQWNjb3VudHMYAyADKAsyAy5LUlILc3ViQWNjb3VudHNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Ralvirix.Common.Protos.EnumsPackageReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.DurationReflection.Descriptor, },
-          null);
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[270]));
     }
 
     public static pbr::FileDescriptor Descriptor {
