@@ -51,6 +51,7 @@ public class MessageTests
         Assert.Equal(data, D.DA.Parser.ParseFrom(data).ToByteArray());
         var back = D.DL.Parser.ParseFrom(dl.ToByteArray());
         Assert.Equal(dl, back);
+        Assert.Contains("league", back.ToString());
         Assert.Equal(D.DA.Descriptor, D.DL.Descriptor.FindFieldByNumber(3).MessageType);
         Assert.Equal(Google.Protobuf.Reflection.FieldType.Double, D.DA.Descriptor.FindFieldByNumber(3).FieldType);
     }

@@ -296,7 +296,104 @@ namespace A {
             "c3ViQWNjb3VudHMYAyADKAsyAy5LUlILc3ViQWNjb3VudHNiBnByb3RvMw=="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Ralvirix.Common.Protos.EnumsPackageReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.DurationReflection.Descriptor, },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[270]));
+          new pbr::GeneratedClrTypeInfo(null, null, Infos()));
+    }
+
+    // Class, parser property and field properties of each message, by position. A class this
+    // build leaves out gets no type info, so reflection (ToString) does not reach it.
+    private static readonly string[] classes = {
+        "23 B.BL Parser Code,TaskID,AccountName,NickName,UserID,UUIDLong,MemberType,IState,HeadImageUrl,Hobby,PlayerData,Resource,PictureAddress,CityLocations,PlayersAbstracts,FriendInfo,NewSKInfo,FindPwdToken,FindPwdUserID,ModifyUserID,ModifyUserIDTimeString,ShieldUserInfo,PhoneGUID,PhotoStoragePlace,UserDaubID,UserDaubTop,UserDaubRight,PlayerVarsProtos",
+        "24 B.BC WGC",
+        "25 B.BE Parser",
+        "26 B.BG WHN",
+        "27 B.BI WIF",
+        "28 B.BJ Parser",
+        "29 B.BK WIO",
+        "30 C.CB Parser",
+        "31 I.IM Parser",
+        "34 B.DownloadFileResponse Parser responseCode,file_name,part1,part2,part3",
+        "43 C.CF Parser PlayTypes,HandicapTypes,IsReward,IsEsports,IsAutoAtt,IsOpenView,ViewOrderBy",
+        "45 C.CH WRZ WSC,WSD",
+        "46 C.CI WSE WSH,WSI,WSJ,WSK,WSL,WSM,WSN,WSO,WSP,WSQ,WSR",
+        "47 C.CJ WSS WSV,WSW,WSX",
+        "50 C.CM WTQ WTT,WTU,WTV",
+        "63 C.BarActivityAddResponse Parser Token,Uid,ActivityId,UserId,Extparams,SettingCode,Title,BeginTime,EndTime,CreatedAt,UpdatedAt,SignUpBeginTime,SignUpEndTime,SportType,Status",
+        "64 D.SportOddsMessage Parser EventId,MarketId,Odds,Timestamp,HomeTeam,AwayTeam,LeagueName,SelectionName,SportType",
+        "65 Ralvirix.Proto.Database.ActivityRecord Parser Gcode,Gdate,Gfile,Glat,Glon,Gname,Gplace,Gstart,Gtimezone,Gtype",
+        "66 Ralvirix.Proto.Database.ActivityNote Parser File,Gcode,Id,Note,Type",
+        "67 Ralvirix.Proto.Database.ActivityDetail Parser Did,Difficulty,FileHash,Galtitude,Type",
+        "71 D.FixedFragment Parser CharacterName,InUseArmorId,InUseServantId,BadgeEquipId,FashionBadgeEquipId,TitleEquipId,WingsEquipId,CreateTime,GuildName,SportType",
+        "72 D.FixedFragmentUpdate Parser CharacterName,InUseArmorId,InUseServantId,BadgeEquipId,FashionBadgeEquipId,CreateTime,SportType",
+        "73 D.BBN_CHICKEN Parser name,userId,city,pastpos,currentpos,chickenNumBeforeStart,sportType",
+        "74 D.BBN_CHICKEN_DETAIL Parser name,userId,city,pastpos,currentpos,chickenNumFinish,sportType",
+        "75 D.DL Parser ResponseCode,Pers,Grps,Per,Rols,Mgroups,Msps,Ct,Lt,Rt,Rws,St,Mgrs,Et,Gis,At,Ats,Ucs,Ltt,Tgs",
+        "76 D.SportDataRequest Parser OriginalId,OriginalStartTime,OriginalEndTime,SportType,SportStartTime,SportEndTime,SportDuration,SportTotalSteps,SportTotalCalories,SportTotalDistance,OriginalMeasureType,OriginalMeasureValue1,OriginalMeasureValue2,OriginalMeasureValue3,OriginalMeasureValue4,OriginalMeasureValue5,SportTypeProto,DeviceId,UserId",
+        "77 D.SportDataResponse Parser Code,Message",
+        "78 D.DO XFL",
+        "79 D.DP XFW XFZ,XGA,XGB,XGC,XGD,XGE,XGF,XGG,XGH",
+        "80 D.DQ XGI XGL,XGM",
+        "81 D.DR XGN XGQ,XGR,XGS,XGT,XGU,XGV,XGW,XGX,XGY,XGZ",
+        "82 D.DS XHA XHD,XHE",
+        "83 D.DT XHF XHI,XHJ,XHK,XHL,XHM,XHN,XHO,XHP,XHQ",
+        "85 D.DV XHW XHZ,XIA,XIB,XIC,XID,XIE,XIF,XIG,XIH,XII",
+        "86 D.DW XIJ XIM,XIN,XIO",
+        "87 Deliver.DeliverData Parser Value1,Value2,Value3,Value4,Value5,Value6,Value7",
+        "88 Deliver.LiveFrameData Parser Value1,Value2,Value3,Value4",
+        "90 E.EA Parser",
+        "96 E.EG Parser TcRestCount,ClearRhythm,LowHeartrateThreshold,AfibCalledFromDevice,SandboxTestTriggerId,SuspendedArrhythmiaDomDaysRequired,ClearAfibSustainment,ClearRhythmRequirement,StartingMinNightlyCutoff,StartingSymptomAllowanceCutoffTime,AllowSymptomsUpdatesFromNight,AnchorCode,MinDayCardScoreForFullDaySummary,RampingDurationMin,IsThreshold240min,AnalyticsLoggingPeriod,BadTimeGraceMin,IsAbsoluteIndexingTriggerType,PerformTrendSettingAdjustment2,AfibSustainmentSuspensionThreshold,SuspendedSleepTrendDaysRequired,SuspendedArrhythmiaTrendDaysRequired,SuspendedRestingHRTrendDaysRequired,IsOSRestingHeartRateEnabled,IsOvernightIndexingEnabled,IsTrackTrendQueryEnabled,IsOvernightOutputterEnabled,IsProactIgnoringOptIn,NajraEolResultMin,CombinedSleepTimezoneBufferMinutes,UseNajraConfidenceLevelThresholdLowPpg,DayCardReadHistoricalCacheHourInterval,TwoSensorWristConditionsCheckinMinimum,ReadGapSladeCadenceType,IsEBWAllowedViaOptIn,MaxRepeatAttemptsGpsEng,MigrationTableReferenceDate,DailyAggregationDuration,PercentMissionModelUsed,UseDeviceTimezone,WorkoutDomProcessOutputInChunks,IgnoreNewRestEvents,UseEolOutputForOptInForMeasurableMission,CorrectReferenceDate,UseUTMReferenceDate,FilterInvalidNightCodes,IgnoreDaySegmentBoundsDeprecatedInput,CalibLocSearchCoverageDiffWarning,IgnoreNightCardTrendsEligibilityChecks,EnableExperimentalSsSettingsMigration,BermudaMissingReadTraceDebug,RunUpdateWaveformBreakdownDailyBatch,UseNewRestEventEnricher,ReadGapMinutesForDuringNightNaps,DebugWaveformBreakdowns,IgnoreEvolvingSleepDashboard,RequireVendLimitForAsw,DynamicThresholdMaxUncertaintySteepness,DynamicThresholdMaxUncertaintyCutoff,DynamicThresholdMaxUncertaintyFloor,RecalibratePlusSettings,UseGoogleBmLogging,AnalyticsPollingBgQueue,HasClearRhythmCriteria,NoClearRhythmAllowedWhenMissingStartOrEndOfNight,RecalibratePlusOOSinterval,BigQueryOutputOverrideIsRecalibrationEnable",
+        "100 D.DA Parser WZM,WZN,WZO,WZP,WZQ,WZR,WZS,WZT,WZU",
+        "101 D.DB Parser WZY,WZZ,XAA,XAB,XAC,XAD,XAE,XAF,XAG,XAH",
+        "102 D.DC Parser XAL,XAM,XAN,XAO,XAP",
+        "103 D.DD Parser XAT,XAU,XAV,XAW,XAX",
+        "104 D.DE Parser XBB,XBC,XBD,XBE,XBF",
+        "105 D.DF Parser",
+        "106 D.DG Parser",
+        "107 D.DH Parser XBZ,XCA,XCB,XCC,XCD,XCE,XCF,XCG,XCH,XCI",
+        "108 D.DI Parser",
+        "109 D.DJ Parser XCW,XCX,XCY,XCZ,XDA,XDB,XDC",
+        "110 D.DK Parser",
+        "111 D.DY Parser",
+        "112 D.DZ XJG",
+        "115 Ralvirix.Protos.UpdateUserSettingsProto Parser XXH,XXI,XXJ,XXK,XXL,XXM,XXN",
+        "116 Ralvirix.Protos.WebViewUserSettingsProto Parser XXR,XXS",
+        "117 Ralvirix.Protos.BrowserToolBarProto Parser XXW,XXX,XXY,XXZ,XYA",
+        "118 Ralvirix.Protos.UserSessionHistoryProto Parser XYE",
+        "124 Ralvirix.Protos.MatchDelayParams Parser IsFirstHalfDelayed,IsQuarterOrHalfType",
+        "125 Ralvirix.Protos.MatchOddsDelaySetting Parser PlayType,PlayTypeName,OddsType,IsQuarterOrHalfType,HandicapType,IsEnabled",
+        "126 Ralvirix.Protos.MatchDelayTime Parser DelayTime",
+        "127 Ralvirix.Protos.MatchDelaySwitch Parser IsDelayEnabled",
+        "128 F.FM Parser STORE_REMOVED,STORE_MODIFY,RANGE_REMOVED,RANGE_MODIFY,STORES_REMOVED,RANGES_REMOVED",
+        "129 F.ProfileState Parser ConfirmationEmailsSent,DayTimerAlarmCount,DayTimerDefaultMinutes,DayTimerTaskbarTitleMinutesLeft,DayTimerTaskbarTitleSecondsLeft,DayTimerTrayTitleTimerOn,HomeStartUpPages,HomeMonitorState,SimpleMenus,MinimizeToTray,LogginPwdDefaultUpdateResult,PauseOnEmailSubscriptionExpiredResult,PauseOnNoNetworkRepeatInterval,WebsiteRefreshPolicy,AutoOpenAccountBalancesListPage,IncludeInAdvancedLuminatiUploader,LuminatiControlPort,CurrentLayoutForProfileName,BenchMarkScore,SboPdsUserName,SboDepositPdsUserName,IsProfileBusy,WebElementExchangeResultsByKey,BrowserCanFocusTriggerEntryScheduledTask,BrowserWindowsTopMostTemporaryRemoved,WatchingNoMatchFound,WatchingRetried,WatchingMatched,WatchingLocked,WatchingRefreshed,WatchingNoPriceMatchFound,WatchingNoHdpMatchFound,WatchingClosed,WatchingMatchResult,WebsiteUrlKey,ShowConfirmationPopup,ArbitrageResult,SportType,DefaultUpdate,ProtoResult,Payload",
+        "130 F.PlayerStatistics Parser Total,Victories,Draws,Loses,Winrate,Rating",
+        "131 F.PositionCollection Parser Positions",
+        "132 F.ClientEntry Parser ClientName,ClientCity,Position,PartId,LeagueClass",
+        "133 F.ClientEntryList Parser ClientList",
+        "134 F.FF Parser",
+        "135 F.FG Parser",
+        "136 F.FH Parser",
+        "137 F.FI Parser",
+        "138 F.FJ Parser",
+        "139 F.FK Parser",
+        "140 F.FL Parser",
+        "141 F.FO Parser",
+        "142 F.FU YFC",
+        "143 L.LA Parser",
+        "144 L.LC Parser",
+        "155 Ralvirix.Protos.Odds.StreamEdit Parser Field1,Field2,Field3,Field4,Field5,OddsChangeType,Field7,Field8,Field9,Field10,Field11,Field12,Field13,Field14,Field15,Field16,Field17,Field18,PlayType",
+        "268 K.KR BACM" };
+
+    private static pbr::GeneratedClrTypeInfo[] Infos() {
+      var infos = new pbr::GeneratedClrTypeInfo[270];
+      foreach (string row in classes) {
+        string[] p = row.Split(' ');
+        global::System.Type type = typeof(N).Assembly.GetType(p[1]);
+        if (type == null) continue;
+        var parser = (pb::MessageParser)type.GetProperty(p[2]).GetValue(null, null);
+        string[] names = p.Length > 3 ? p[3].Split(',') : new string[0];
+        // One empty slot per field covers the entry types of its map fields.
+        infos[int.Parse(p[0])] = new pbr::GeneratedClrTypeInfo(type, parser, names, null, null, null, new pbr::GeneratedClrTypeInfo[names.Length]);
+      }
+      return infos;
     }
 
     public static pbr::FileDescriptor Descriptor {
