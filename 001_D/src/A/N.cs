@@ -311,11 +311,15 @@ namespace A {
         "29 B.BK WIO",
         "30 C.CB Parser",
         "31 I.IM Parser",
+        "33 B.DownloadFileRequest Parser appKey,agentId,workSet,long,instanceID,file_name,file_md5,dllType,vmsName,isVms",
         "34 B.DownloadFileResponse Parser responseCode,file_name,part1,part2,part3",
+        "35 ChangestatusResponse Parser Token,Uid,Msg,Extparams,State,ModifiedAt",
         "43 C.CF Parser PlayTypes,HandicapTypes,IsReward,IsEsports,IsAutoAtt,IsOpenView,ViewOrderBy",
         "45 C.CH WRZ WSC,WSD",
         "46 C.CI WSE WSH,WSI,WSJ,WSK,WSL,WSM,WSN,WSO,WSP,WSQ,WSR",
         "47 C.CJ WSS WSV,WSW,WSX",
+        "48 C.CK WSY WTB,WTC,WTD,WTE,WTF,WTG,WTH,WTI,WTJ,WTK,WTL",
+        "49 C.CL WTM WTP",
         "50 C.CM WTQ WTT,WTU,WTV",
         "63 C.BarActivityAddResponse Parser Token,Uid,ActivityId,UserId,Extparams,SettingCode,Title,BeginTime,EndTime,CreatedAt,UpdatedAt,SignUpBeginTime,SignUpEndTime,SportType,Status",
         "64 D.SportOddsMessage Parser EventId,MarketId,Odds,Timestamp,HomeTeam,AwayTeam,LeagueName,SelectionName,SportType",
@@ -380,7 +384,8 @@ namespace A {
         "143 L.LA Parser",
         "144 L.LC Parser",
         "155 Ralvirix.Protos.Odds.StreamEdit Parser Field1,Field2,Field3,Field4,Field5,OddsChangeType,Field7,Field8,Field9,Field10,Field11,Field12,Field13,Field14,Field15,Field16,Field17,Field18,PlayType",
-        "268 K.KR BACM" };
+        "268 K.KR BACM",
+        "269 K.SubAccountQueryResponseRpcReq Parser ResponseCode,Message,SubAccounts" };
 
     private static pbr::GeneratedClrTypeInfo[] Infos() {
       var infos = new pbr::GeneratedClrTypeInfo[270];
