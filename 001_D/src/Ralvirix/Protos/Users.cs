@@ -29,7 +29,7 @@ namespace Ralvirix.Protos {
       // Index 68 is this message's position among the message types of the Users descriptor. It
       // holds only while the schema keeps the same order, and the two following messages rely on
       // 69 and 70 in the same way.
-      get { return global::Ralvirix.Protos.UsersReflection.GetDescriptor().MessageTypes[68]; }
+      get { return global::A.N.A().MessageTypes[68]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -148,7 +148,7 @@ namespace Ralvirix.Protos {
       if (Description.Length != 0) hash ^= Description.GetHashCode();
       // The hash skips defaulted fields using the same tests as WriteTo, so two instances that are
       // Equals also hash alike.
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) hash ^= SportType.GetHashCode();
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -163,7 +163,7 @@ namespace Ralvirix.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public void WriteTo(pb::CodedOutputStream output) {
-      // Fields equal to their default (zero, or Walking for the sport) are skipped, as are strings
+      // Fields equal to their default (zero, or Soccer for the sport) are skipped, as are strings
       // of length 0. A message holding only defaults writes nothing but its unknown fields.
       if (MovementName.Length != 0) {
         // Each raw tag is the field number shifted left three bits, plus the wire type: 10 =
@@ -187,7 +187,7 @@ namespace Ralvirix.Protos {
         output.WriteRawTag(34);
         output.WriteString(Description);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         output.WriteRawTag(40);
         output.WriteEnum((int) SportType);
       }
@@ -220,7 +220,7 @@ namespace Ralvirix.Protos {
       if (Description.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
       }
       if (_unknownFields != null) {
@@ -235,7 +235,7 @@ namespace Ralvirix.Protos {
         return;
       }
       // Only non-default values from other overwrite this one. Merging can never reset a field to
-      // empty, zero or Walking; assign the property directly for that.
+      // empty, zero or Soccer; assign the property directly for that.
       if (other.MovementName.Length != 0) {
         MovementName = other.MovementName;
       }
@@ -248,7 +248,7 @@ namespace Ralvirix.Protos {
       if (other.Description.Length != 0) {
         Description = other.Description;
       }
-      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         SportType = other.SportType;
       }
       // Unknown fields from both sides are combined, not replaced.
@@ -314,7 +314,7 @@ namespace Ralvirix.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Ralvirix.Protos.UsersReflection.GetDescriptor().MessageTypes[69]; }
+      get { return global::A.N.A().MessageTypes[69]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -425,7 +425,7 @@ namespace Ralvirix.Protos {
       if (MovementSynckey.Length != 0) hash ^= MovementSynckey.GetHashCode();
       if (MovementMilisecond != 0L) hash ^= MovementMilisecond.GetHashCode();
       if (Description.Length != 0) hash ^= Description.GetHashCode();
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) hash ^= SportType.GetHashCode();
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -457,7 +457,7 @@ namespace Ralvirix.Protos {
         output.WriteRawTag(34);
         output.WriteString(Description);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         output.WriteRawTag(40);
         output.WriteEnum((int) SportType);
       }
@@ -482,7 +482,7 @@ namespace Ralvirix.Protos {
       if (Description.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
       }
       if (_unknownFields != null) {
@@ -509,7 +509,7 @@ namespace Ralvirix.Protos {
       if (other.Description.Length != 0) {
         Description = other.Description;
       }
-      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         SportType = other.SportType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
@@ -568,7 +568,7 @@ namespace Ralvirix.Protos {
 
     [global::System.Diagnostics.DebuggerNonUserCode]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Ralvirix.Protos.UsersReflection.GetDescriptor().MessageTypes[70]; }
+      get { return global::A.N.A().MessageTypes[70]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
@@ -680,7 +680,7 @@ namespace Ralvirix.Protos {
       if (MovementGuid.Length != 0) hash ^= MovementGuid.GetHashCode();
       if (MovementMilisecond != 0L) hash ^= MovementMilisecond.GetHashCode();
       if (Description.Length != 0) hash ^= Description.GetHashCode();
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) hash ^= SportType.GetHashCode();
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) hash ^= SportType.GetHashCode();
       if (_unknownFields != null) {
         hash ^= _unknownFields.GetHashCode();
       }
@@ -712,7 +712,7 @@ namespace Ralvirix.Protos {
         output.WriteRawTag(34);
         output.WriteString(Description);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         output.WriteRawTag(40);
         output.WriteEnum((int) SportType);
       }
@@ -736,7 +736,7 @@ namespace Ralvirix.Protos {
       if (Description.Length != 0) {
         size += 1 + pb::CodedOutputStream.ComputeStringSize(Description);
       }
-      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) SportType);
       }
       if (_unknownFields != null) {
@@ -763,7 +763,7 @@ namespace Ralvirix.Protos {
       if (other.Description.Length != 0) {
         Description = other.Description;
       }
-      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Walking) {
+      if (other.SportType != global::Ralvirix.Common.Protos.SportTypeProtoEnum.Soccer) {
         SportType = other.SportType;
       }
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
