@@ -20,7 +20,7 @@ internal sealed class SetUISiteInfoReq: pb::IMessage<SetUISiteInfoReq> {
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
   public static pbr::MessageDescriptor Descriptor {
-    get { return global::Ralvirix.Common.Protos.LoginClientReflection.Descriptor.MessageTypes[62]; }
+    get { return global::A.N.A().MessageTypes[62]; }
   }
 
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -143,7 +143,7 @@ internal sealed class SetUISiteInfoReq: pb::IMessage<SetUISiteInfoReq> {
 
   /// <summary>Field number for the "closeTaskTimeWhile" field.</summary>
   public const int CloseTaskTimeWhileFieldNumber = 8;
-  private global::Ralvirix.Common.Protos.LoginModeProtoEnum closeTaskTimeWhile_ = global::Ralvirix.Common.Protos.LoginModeProtoEnum.Time;
+  private global::Ralvirix.Common.Protos.LoginModeProtoEnum closeTaskTimeWhile_ = global::Ralvirix.Common.Protos.LoginModeProtoEnum.Default;
   /// <summary>
   /// 定市关闭时间
   /// </summary>
@@ -306,7 +306,7 @@ internal sealed class SetUISiteInfoReq: pb::IMessage<SetUISiteInfoReq> {
     if (AuxProfitableThreshold != 0) hash ^= AuxProfitableThreshold.GetHashCode();
     if (WhileToSwitchWanbao != false) hash ^= WhileToSwitchWanbao.GetHashCode();
     if (CloseTaskTimeToggle != false) hash ^= CloseTaskTimeToggle.GetHashCode();
-    if (CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Time) hash ^= CloseTaskTimeWhile.GetHashCode();
+    if (CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Default) hash ^= CloseTaskTimeWhile.GetHashCode();
     if (ClearCache != false) hash ^= ClearCache.GetHashCode();
     if (AccountScaleReserveAmount != 0) hash ^= AccountScaleReserveAmount.GetHashCode();
     if (CurrentPublishMachineCode.Length != 0) hash ^= CurrentPublishMachineCode.GetHashCode();
@@ -356,7 +356,7 @@ internal sealed class SetUISiteInfoReq: pb::IMessage<SetUISiteInfoReq> {
       output.WriteRawTag(56);
       output.WriteBool(CloseTaskTimeToggle);
     }
-    if (CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Time) {
+    if (CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Default) {
       output.WriteRawTag(64);
       output.WriteEnum((int) CloseTaskTimeWhile);
     }
@@ -421,7 +421,7 @@ internal sealed class SetUISiteInfoReq: pb::IMessage<SetUISiteInfoReq> {
     if (CloseTaskTimeToggle != false) {
       size += 1 + 1;
     }
-    if (CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Time) {
+    if (CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Default) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) CloseTaskTimeWhile);
     }
     if (ClearCache != false) {
@@ -480,7 +480,7 @@ internal sealed class SetUISiteInfoReq: pb::IMessage<SetUISiteInfoReq> {
     if (other.CloseTaskTimeToggle != false) {
       CloseTaskTimeToggle = other.CloseTaskTimeToggle;
     }
-    if (other.CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Time) {
+    if (other.CloseTaskTimeWhile != global::Ralvirix.Common.Protos.LoginModeProtoEnum.Default) {
       CloseTaskTimeWhile = other.CloseTaskTimeWhile;
     }
     if (other.ClearCache != false) {

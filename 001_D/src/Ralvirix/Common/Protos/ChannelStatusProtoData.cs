@@ -34,7 +34,7 @@ namespace Ralvirix.Common.Protos {
 		public static pbr::MessageDescriptor Descriptor {
 			// 270 is this message's position in the shared descriptor list. It has to change if
 			// messages are added or reordered ahead of it in the schema.
-			get { return global::Ralvirix.Common.Protos.ProtoReflection.Descriptor.MessageTypes[270]; }
+			get { return global::A.N.A().MessageTypes[270]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute]

@@ -9,7 +9,7 @@ namespace Ralvirix.Common.Protos {
 
 	#region Messages
 	/// <summary>
-	/// Coded reply carrying one text value. A Success code and an empty QrCodeTextUrl are the
+	/// Coded reply carrying one text value. A Unknown code and an empty QrCodeTextUrl are the
 	/// defaults and are left out of the encoded form.
 	/// </summary>
 	internal sealed class TelegramResponseProto : pb::IMessage<TelegramResponseProto>
@@ -26,7 +26,7 @@ namespace Ralvirix.Common.Protos {
 		public static pbr::MessageDescriptor Descriptor {
 			// 271 is this message's position in the shared descriptor list, directly after
 			// ChannelStatusProtoData at 270. It has to follow the schema order.
-			get { return global::Ralvirix.Common.Protos.ProtoReflection.Descriptor.MessageTypes[271]; }
+			get { return global::A.N.A().MessageTypes[271]; }
 		}
 
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
@@ -37,10 +37,10 @@ namespace Ralvirix.Common.Protos {
 		/// <summary>Field number for the "responseCode" field.</summary>
 		public const int ResponseCodeFieldNumber = 1;
 		/// <summary>
-		/// Success is the default. It is never written, so a reply without field 1 reads back as
-		/// Success.
+		/// Unknown is the default. It is never written, so a reply without field 1 reads back as
+		/// Unknown.
 		/// </summary>
-		private global::Ralvirix.Common.Protos.ResponseCodeProtoEnum responseCode_ = global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Success;
+		private global::Ralvirix.Common.Protos.ResponseCodeProtoEnum responseCode_ = global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown;
 
 		/// <summary>Field number for the "qrCodeTextUrl" field.</summary>
 		public const int QrCodeTextUrlFieldNumber = 2;
@@ -100,7 +100,7 @@ namespace Ralvirix.Common.Protos {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 		public override int GetHashCode() {
 			int hash = 1;
-			if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Success) hash ^= ResponseCode.GetHashCode();
+			if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) hash ^= ResponseCode.GetHashCode();
 			if (QrCodeTextUrl.Length != 0) hash ^= QrCodeTextUrl.GetHashCode();
 			if (_unknownFields != null) {
 				hash ^= _unknownFields.GetHashCode();
@@ -116,9 +116,9 @@ namespace Ralvirix.Common.Protos {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 		public void WriteTo(pb::CodedOutputStream output) {
 			// Tag 8 is field 1 with wire type 0 (1 << 3 | 0), the enum written as a varint.
-			// Success is skipped here, in CalculateSize, in MergeFrom and in the hash, so all four
+			// Unknown is skipped here, in CalculateSize, in MergeFrom and in the hash, so all four
 			// must agree on which value is the default.
-			if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Success) {
+			if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
 				output.WriteRawTag(8);
 				output.WriteEnum((int) ResponseCode);
 			}
@@ -134,7 +134,7 @@ namespace Ralvirix.Common.Protos {
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
 		public int CalculateSize() {
 			int size = 0;
-			if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Success) {
+			if (ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
 				// Counts 1 tag byte plus the varint, so a code from 1 to 127 takes 2 bytes in all.
 				size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) ResponseCode);
 			}
@@ -152,9 +152,9 @@ namespace Ralvirix.Common.Protos {
 			if (other == null) {
 				return;
 			}
-			// A Success value in the source does not overwrite, so merging can never reset another
-			// code back to Success.
-			if (other.ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Success) {
+			// A Unknown value in the source does not overwrite, so merging can never reset another
+			// code back to Unknown.
+			if (other.ResponseCode != global::Ralvirix.Common.Protos.ResponseCodeProtoEnum.Unknown) {
 				ResponseCode = other.ResponseCode;
 			}
 			if (other.QrCodeTextUrl.Length != 0) {
