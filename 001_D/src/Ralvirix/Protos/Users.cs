@@ -60,14 +60,14 @@ namespace Ralvirix.Protos {
 
     /// <summary>Field number for the "movement_name" field.</summary>
     public const int MovementNameFieldNumber = 1;
-    private string _name_ = global::Ralvirix.StringPool.DefaultText();
+    private string _name_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string MovementName {
       get { return _name_; }
       set {
         // Null is rejected here, so MovementName never returns null; the wire format has no null
         // string.
-        _name_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _name_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
@@ -95,12 +95,12 @@ namespace Ralvirix.Protos {
 
     /// <summary>Field number for the "description" field.</summary>
     public const int DescriptionFieldNumber = 4;
-    private string _description_ = global::Ralvirix.StringPool.DefaultText();
+    private string _description_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string Description {
       get { return _description_; }
       set {
-        _description_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _description_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
@@ -344,23 +344,23 @@ namespace Ralvirix.Protos {
 
     /// <summary>Field number for the "movement_name" field.</summary>
     public const int MovementNameFieldNumber = 1;
-    private string _name_ = global::Ralvirix.StringPool.DefaultText();
+    private string _name_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string MovementName {
       get { return _name_; }
       set {
-        _name_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _name_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
     /// <summary>Field number for the "movement_synckey" field.</summary>
     public const int MovementSynckeyFieldNumber = 2;
-    private string _synckey_ = global::Ralvirix.StringPool.DefaultText();
+    private string _synckey_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string MovementSynckey {
       get { return _synckey_; }
       set {
-        _synckey_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _synckey_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
@@ -377,12 +377,12 @@ namespace Ralvirix.Protos {
 
     /// <summary>Field number for the "description" field.</summary>
     public const int DescriptionFieldNumber = 4;
-    private string _description_ = global::Ralvirix.StringPool.DefaultText();
+    private string _description_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string Description {
       get { return _description_; }
       set {
-        _description_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _description_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
@@ -597,24 +597,24 @@ namespace Ralvirix.Protos {
 
     /// <summary>Field number for the "movement_name" field.</summary>
     public const int MovementNameFieldNumber = 1;
-    private string _name_ = global::Ralvirix.StringPool.DefaultText();
+    private string _name_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string MovementName {
       get { return _name_; }
       set {
-        _name_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _name_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
     /// <summary>Field number for the "movement_guid" field.</summary>
     public const int MovementGuidFieldNumber = 2;
-    private string _guid_ = global::Ralvirix.StringPool.DefaultText();
+    private string _guid_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string MovementGuid {
       get { return _guid_; }
       set {
         // Null is rejected, so MovementGuid never returns null.
-        _guid_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _guid_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
@@ -631,12 +631,12 @@ namespace Ralvirix.Protos {
 
     /// <summary>Field number for the "description" field.</summary>
     public const int DescriptionFieldNumber = 4;
-    private string _description_ = global::Ralvirix.StringPool.DefaultText();
+    private string _description_ = global::a.lz.G();
     [global::System.Diagnostics.DebuggerNonUserCode]
     public string Description {
       get { return _description_; }
       set {
-        _description_ = pb::ProtoPreconditions.CheckNotNull(value, global::Ralvirix.StringPool.ArgumentName());
+        _description_ = pb::ProtoPreconditions.CheckNotNull(value, global::a.lz.DWR());
       }
     }
 
