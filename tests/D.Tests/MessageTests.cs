@@ -55,4 +55,21 @@ public class MessageTests
         Assert.Equal(D.DA.Descriptor, D.DL.Descriptor.FindFieldByNumber(3).MessageType);
         Assert.Equal(Google.Protobuf.Reflection.FieldType.Double, D.DA.Descriptor.FindFieldByNumber(3).FieldType);
     }
+
+    [Fact]
+    public void ProfileStateParsesBackItsRecordsAndRepeatedEnums()
+    {
+        var state = new F.ProfileState { DayTimerAlarmCount = 2, SboPdsUserName = "pds", LogginPwdDefaultUpdateResult = new D.DY(), PauseOnNoNetworkRepeatInterval = Google.Protobuf.WellKnownTypes.Duration.FromTimeSpan(System.TimeSpan.FromSeconds(30)) };
+        state.HomeStartUpPages.Add(HomeStartUpPageProtoEnum.Match);
+        state.WebElementExchangeResultsByKey.Add("key", new D.DZ());
+        state.Payload = new L.LC();
+        byte[] data = WithUnknownField(state);
+        var back = F.ProfileState.Parser.ParseFrom(data);
+        Assert.Equal(state.HomeStartUpPages, back.HomeStartUpPages);
+        Assert.Equal(30, back.PauseOnNoNetworkRepeatInterval.Seconds);
+        Assert.NotNull(back.LogginPwdDefaultUpdateResult);
+        Assert.True(back.WebElementExchangeResultsByKey.ContainsKey("key"));
+        Assert.NotNull(back.Payload);
+        Assert.Equal(data, back.ToByteArray());
+    }
 }
