@@ -2,13 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
-using A;
 using a;
 using D;
 using Ralvirix.Common.Protos;
 
 namespace L
 {
+    using A;
     /// <summary>
     ///     联赛名映射。
     /// </summary>
