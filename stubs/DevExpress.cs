@@ -1,7 +1,6 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.Skins, UserSkins, LookAndFeel, XtraEditors,
 // Data, Utils), a commercial UI library that no registry here serves. It holds only the members the
 // program calls, each as the plainest Windows Forms equivalent; skins only record their names.
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -79,23 +78,9 @@ namespace DevExpress.LookAndFeel
         }
 
         /// <summary>Any palette name is accepted; the palette only carries its names.</summary>
-        public IDictionary<string, SvgPalette> PaletteSet => new PaletteDictionary(skinName);
+        public SkinSvgPalette PaletteSet => this;
 
-        private class PaletteDictionary : Dictionary<string, SvgPalette>, IDictionary<string, SvgPalette>
-        {
-            private readonly string skinName;
-
-            public PaletteDictionary(string skinName)
-            {
-                this.skinName = skinName;
-            }
-
-            SvgPalette IDictionary<string, SvgPalette>.this[string name]
-            {
-                get { return new SvgPalette { SkinName = skinName, Name = name }; }
-                set { }
-            }
-        }
+        public SvgPalette this[string name] => new SvgPalette { SkinName = skinName, Name = name };
     }
 }
 
