@@ -57,6 +57,23 @@ public class MessageTests
     }
 
     [Fact]
+    public void CJParsesBackItsEntriesWithTheirMaps()
+    {
+        var entry = new A.R { WAW = "w", WAY = 3, WBB = true };
+        entry.WAZ.Add("g", new GameProtoMessage { GameId = "g" });
+        entry.WBA.Add("g", new GamesHandicapsDataProtoMessage());
+        entry.WBA["g"].Handicaps.Add("h", new HandicapProtoMessage { OddsDifference = 0.5 });
+        var cj = new C.CJ { WSW = "ok" };
+        cj.WSX.Add(entry);
+        byte[] data = WithUnknownField(cj);
+        var back = C.CJ.WSS.ParseFrom(data);
+        Assert.Equal(0.5, back.WSX[0].WBA["g"].Handicaps["h"].OddsDifference);
+        Assert.Equal(entry, back.WSX[0]);
+        Assert.Equal(data, back.ToByteArray());
+        Assert.Contains("\"WAZ\": { \"g\"", back.ToString());
+    }
+
+    [Fact]
     public void ProfileStateParsesBackItsRecordsAndRepeatedEnums()
     {
         var state = new F.ProfileState { DayTimerAlarmCount = 2, SboPdsUserName = "pds", LogginPwdDefaultUpdateResult = new D.DY(), PauseOnNoNetworkRepeatInterval = Google.Protobuf.WellKnownTypes.Duration.FromTimeSpan(System.TimeSpan.FromSeconds(30)) };

@@ -22,7 +22,7 @@ public class StartTests
             Assert.Null(Program.MainForm);
             login.passwordBox.Text = "secret";
             login.loginButton.PerformClick();
-            Assert.IsType<LM>(Program.MainForm);
+            Assert.IsType<MainWindow>(Program.MainForm);
             Assert.Equal(DialogResult.OK, login.DialogResult);
         }
     }

@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Diagnostics;
 using System.Linq;
-using A;
 using a;
 using Ralvirix.Common.Protos;
 
 namespace L
 {
+    using A;
     /// <summary>
     ///     下注记录。
     /// </summary>

@@ -73,7 +73,7 @@ namespace L
         // For custom data (not from DB)
         private string _debug_color_html = string.Empty;
         private System.Drawing.Color _debug_color = System.Drawing.Color.White;
-        private LV _speed_level;
+        private ColorItem _speed_level;
         private int _speed_level_value;
         private int _count;
         private int _select_count;
@@ -243,7 +243,7 @@ namespace L
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
-        public LV SpeedLevel
+        public ColorItem SpeedLevel
         {
             get { return _speed_level; }
             set { _speed_level = value; }
@@ -252,7 +252,7 @@ namespace L
         [System.Diagnostics.DebuggerNonUserCode]
         public System.Drawing.Color DebugLevelColor
         {
-            get { return _speed_level != null ? _speed_level.BAHR : System.Drawing.Color.Empty; }
+            get { return _speed_level != null ? _speed_level.BackColor : System.Drawing.Color.Empty; }
         }
 
         [System.Diagnostics.DebuggerNonUserCode]

@@ -49,7 +49,7 @@ namespace L
                 return;
             }
             E.B().Info(m => m("Signed in as {0}", userNameBox.Text.Trim()));
-            Program.MainForm = new LM();
+            Program.MainForm = new MainWindow();
             DialogResult = DialogResult.OK;
         }
     }
