@@ -11,7 +11,7 @@ namespace C {
         , pb::IDeepCloneable<CK>
     {
       /// <summary>
-      /// Each field is written only when it differs from its default (empty string, Unknown, Running,
+      /// Each field is written only when it differs from its default (empty string, Soccer, Running,
       /// false, empty map), so a reader cannot tell a default value from a missing one.
       /// </summary>
       private static readonly pb::MessageParser<CK> _parser = new pb::MessageParser<CK>(() => new CK());
@@ -395,7 +395,7 @@ namespace C {
           return;
         }
         // Only non-default values are copied over, so a merge can set a field but never clear it
-        // back to empty, Unknown, Running or false.
+        // back to empty, Soccer, Running or false.
         if (other.WTB.Length != 0) {
           WTB = other.WTB;
         }
