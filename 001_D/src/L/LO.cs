@@ -4,14 +4,14 @@ namespace L
     using System.Threading;
 
     /// <summary>
-    /// Starts a named loop on a background thread of its own, with the token that ends it.
+    /// Starts a named loop on a background thread of its own. Nothing cancels it, so its token
+    /// never ends; the loop stops with the process.
     /// </summary>
     internal class LO
     {
         public static void A(string name, Action<CancellationToken> loop)
         {
-            CancellationTokenSource source = new CancellationTokenSource();
-            new Thread(() => loop(source.Token)) { Name = name, IsBackground = true }.Start();
+            new Thread(() => loop(CancellationToken.None)) { Name = name, IsBackground = true }.Start();
         }
     }
 }
