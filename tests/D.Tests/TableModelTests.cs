@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using L;
 using Ralvirix.Common.Protos;
 using Xunit;
@@ -83,7 +84,8 @@ public class TableModelTests
         Assert.Equal(0d, history[1].SpeedIndex);
         Assert.Equal("e1", functions[0].ElementId);
         Assert.Null(functions[1].ElementId);
-        ColorItem.CreateGroup(1, "#FFFFE0", "#000080");
+        var group = ColorItem.CreateGroup(1, "#FFE4E1,#FFFFE0", "#191970,#556B2F,#000080");
+        Assert.Equal(new[] { "#191970", "#000080", "#556B2F", "#FFE4E1", "#FFFFE0" }, group.Select(item => item.Html));
         history[0].DebugColorHTML = "#000080";
         Assert.Equal(ColorTranslator.FromHtml("#000080"), history[0].DebugLevelColor);
         history[0].DebugColor = Color.Red;

@@ -70,7 +70,7 @@ namespace L
             }
             if ((items.Count % 2) == 1)
             {
-                interleaved.Add(items[half]);
+                interleaved.Add(items[items.Count - 1]);
             }
             return interleaved;
         }
