@@ -5,6 +5,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Threading.Tasks;
 using CDP;
 using CDP.Protocols;
 using Newtonsoft.Json.Linq;
@@ -66,6 +67,18 @@ public class CdpTests : IClassFixture<Chromium>
         int root = (int)JObject.Parse(_chrome.Send("DOM.getDocument", null))["result"]["root"]["nodeId"];
         int body = (int)JObject.Parse(_chrome.Send("DOM.querySelector", new { nodeId = root, selector = "body" }))["result"]["nodeId"];
         Assert.Equal("rgb(255, 0, 0)", css.GetComputedStyleForNode(body).ComputedStyle.Single(p => p.Name == "color").Value);
+    }
+
+    [Fact]
+    public async Task AnEventOfTheBrowserReachesTheHandlerOfItsDomain()
+    {
+        var added = new TaskCompletionSource<CSSDomain.StyleSheetAddedEventArgs>();
+        _chrome.CSS.StyleSheetAdded += (sender, e) => added.TrySetResult(e);
+        _chrome.Send("DOM.enable", null);
+        _chrome.CSS.Enable();
+        _chrome.Send("Runtime.evaluate", new { expression = "var s = document.createElement('style'); s.textContent = 'p { margin: 0 }'; document.head.appendChild(s)" });
+        Assert.Same(added.Task, await Task.WhenAny(added.Task, Task.Delay(10000)));
+        Assert.Equal("p { margin: 0 }", _chrome.CSS.GetStyleSheetText((await added.Task).Header.StyleSheetId).Text);
     }
 
     [Fact]
