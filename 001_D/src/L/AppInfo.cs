@@ -238,7 +238,7 @@ namespace L {
                 try {
                     JObject jo = JsonConvert.DeserializeObject<JObject>(ats);
                     string bj = JsonConvert.SerializeObject(jo, Formatting.Indented);
-                    return lz.DZW() + bj + lz.DZX();
+                    return lz.DZW() + WebUtility.HtmlEncode(bj) + lz.DZX();
                 }
                 catch { }
             }
@@ -246,7 +246,7 @@ namespace L {
                 try {
                     JArray ja = JsonConvert.DeserializeObject<JArray>(ats);
                     string bj = JsonConvert.SerializeObject(ja, Formatting.Indented);
-                    return lz.DZW() + bj + lz.DZX();
+                    return lz.DZW() + WebUtility.HtmlEncode(bj) + lz.DZX();
                 }
                 catch { }
             }
