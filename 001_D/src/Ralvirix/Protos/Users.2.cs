@@ -273,7 +273,7 @@ namespace Ralvirix.Protos {
       if (other.XXH != 0) {
         XXH = other.XXH;
       }
-      transl_.Add(other.transl_);
+      transl_.MergeFrom(other.transl_);
       if (other.XXJ != false) {
         XXJ = other.XXJ;
       }
