@@ -1058,7 +1058,7 @@ namespace CDP.Protocols
 			/// <para>Whether the property is understood by the browser (implies <code>true</code> if absent).</para>
 			/// </summary>
 			[JsonProperty(PropertyName = "parsedOk")]
-			public bool ParsedOk;
+			public bool ParsedOk = true;
 
 			/// <summary>
 			/// <para>Whether the property is disabled by the user (present for source-based properties only).</para>
