@@ -425,7 +425,7 @@ namespace C {
         }
         // Entries from the other map are merged into this one. The map is not swapped for the
         // other.
-        rewards_.Add(other.rewards_);
+        rewards_.MergeFrom(other.rewards_);
         if (other.WTL != false) {
           WTL = other.WTL;
         }

@@ -105,9 +105,9 @@ namespace F {
       if (other == null) {
         return;
       }
-      // Add throws if a key already exists in this map. Parsing in the method below instead
-      // replaces an existing key with the later entry.
-      positions_.Add(other.positions_);
+      // An entry of other replaces the entry with the same key here, as parsing in the method
+      // below replaces an existing key with the later entry.
+      positions_.MergeFrom(other.positions_);
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 

@@ -1053,10 +1053,8 @@ namespace F {
       if (other.IsProfileBusy != false) {
         IsProfileBusy = other.IsProfileBusy;
       }
-      // MapField.Add inserts and does not overwrite. A key already present in this map makes the
-      // call throw ArgumentException. The fields merged above this line have already been changed
-      // by then.
-      webElementExchangeProtoResultListByKey_.Add(other.webElementExchangeProtoResultListByKey_);
+      // An entry of other replaces the entry with the same key here.
+      webElementExchangeProtoResultListByKey_.MergeFrom(other.webElementExchangeProtoResultListByKey_);
       if (other.BrowserCanFocusTriggerEntryScheduledTask != false) {
         BrowserCanFocusTriggerEntryScheduledTask = other.BrowserCanFocusTriggerEntryScheduledTask;
       }

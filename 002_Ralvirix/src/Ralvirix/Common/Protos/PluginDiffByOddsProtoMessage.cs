@@ -751,9 +751,8 @@ namespace Ralvirix.Common.Protos
             {
                 MoneyMode = other.MoneyMode;
             }
-            // Entries are added key by key, and MapField.Add rejects a key already present in this
-            // map. The two maps must therefore not share keys.
-            readSetting_.Add(other.readSetting_);
+            // Entries are merged key by key; a key already present in this map takes the other's value.
+            readSetting_.MergeFrom(other.readSetting_);
             if (other.ForbitOppositeHandicap != false)
             {
                 ForbitOppositeHandicap = other.ForbitOppositeHandicap;
