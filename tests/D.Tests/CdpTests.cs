@@ -67,6 +67,7 @@ public class CdpTests : IClassFixture<Chromium>
         int root = (int)JObject.Parse(_chrome.Send("DOM.getDocument", null))["result"]["root"]["nodeId"];
         int body = (int)JObject.Parse(_chrome.Send("DOM.querySelector", new { nodeId = root, selector = "body" }))["result"]["nodeId"];
         Assert.Equal("rgb(255, 0, 0)", css.GetComputedStyleForNode(body).ComputedStyle.Single(p => p.Name == "color").Value);
+        Assert.True(css.GetInlineStylesForNode(body).InlineStyle.CssProperties.First(p => p.Name == "color").ParsedOk);
     }
 
     [Fact]
