@@ -88,5 +88,7 @@ public class MessageTests
         Assert.True(back.WebElementExchangeResultsByKey.ContainsKey("key"));
         Assert.NotNull(back.Payload);
         Assert.Equal(data, back.ToByteArray());
+        state.MergeFrom(back);
+        Assert.Single(state.WebElementExchangeResultsByKey);
     }
 }
