@@ -28,6 +28,18 @@ public class StartTests
     }
 
     [Fact]
+    public void LoggingStartsWithInfoAndAboveOnEveryRule()
+    {
+        M.MO.A();
+        foreach (var rule in NLog.LogManager.Configuration.LoggingRules)
+        {
+            Assert.True(rule.IsLoggingEnabledForLevel(NLog.LogLevel.Info));
+            Assert.True(rule.IsLoggingEnabledForLevel(NLog.LogLevel.Fatal));
+            Assert.False(rule.IsLoggingEnabledForLevel(NLog.LogLevel.Debug));
+        }
+    }
+
+    [Fact]
     public void ARestartKillsTheOldProcessAndWritesTheSecondsSinceItBegan()
     {
         var old = Process.Start("sleep", "30");
