@@ -4,7 +4,7 @@ namespace a
 	/// Accessors that the program calls and the first commit's table does not hold. Their slots follow
 	/// the naming of the others (A is 0, Z is 25, BA is 26), but their bytes and those of the whole
 	/// table (mk) are not in this repository. The table is laid blank, zero bytes at its full size, so
-	/// the accessors of lz.cs and lz.2.cs read blank text, and each accessor here gives its own name until
+	/// the accessors of lz.cs and lz.Accessors.cs read blank text, and each accessor here gives its own name until
 	/// the real table is loaded.
 	/// </summary>
 	internal partial class lz
