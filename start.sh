@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds and starts the program under Xvfb. Mono has no registry entry for the installed web
-# browser control that LU.Configure reads, so the start lays one (version 11) in Mono's registry,
+# browser control that WebBrowserEmulation.Configure reads, so the start lays one (version 11) in Mono's registry,
 # under the names the program's own string table gives.
 set -euo pipefail
 cd "$(dirname "$0")"

@@ -21,21 +21,21 @@ namespace L {
         /// Each Lazy value is computed once, on first read, and then cached for the life of the
         /// process.
         /// </summary>
-        private static Lazy<string> machineId = new Lazy<string>(() => LM.A(lz.ENM()));
+        private static Lazy<string> machineId = new Lazy<string>(() => MachineInfo.MachineId(lz.ENM()));
 
-        private static Lazy<string> machineName = new Lazy<string>(() => LM.M());
+        private static Lazy<string> machineName = new Lazy<string>(() => MachineInfo.MachineName());
 
-        private static Lazy<string> systemInfo = new Lazy<string>(() => LM.J() + lz.ENN() + LM.L());
+        private static Lazy<string> systemInfo = new Lazy<string>(() => MachineInfo.Platform() + lz.ENN() + MachineInfo.Architecture());
 
-        private static Lazy<string> systemVersion = new Lazy<string>(() => LM.K());
+        private static Lazy<string> systemVersion = new Lazy<string>(() => MachineInfo.SystemVersion());
 
-        private static Lazy<int> machineNumber = new Lazy<int>(() => LM.E());
+        private static Lazy<int> machineNumber = new Lazy<int>(() => MachineInfo.ProcessorCount());
 
-        private static Lazy<long> machineTicks = new Lazy<long>(() => LM.F());
+        private static Lazy<long> machineTicks = new Lazy<long>(() => MachineInfo.TickCount());
 
-        private static Lazy<string> userInfo = new Lazy<string>(() => LM.N());
+        private static Lazy<string> userInfo = new Lazy<string>(() => MachineInfo.UserName());
 
-        private static Lazy<string> hostInfo = new Lazy<string>(() => LM.O());
+        private static Lazy<string> hostInfo = new Lazy<string>(() => MachineInfo.HostName());
 
         private static int siteCode = DefaultSiteCode();
 

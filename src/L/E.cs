@@ -3,7 +3,7 @@ namespace L
     using Common.Logging;
 
     /// <summary>
-    /// The program's logger, written through the Common.Logging adapter that MO.A sets up.
+    /// The program's logger, written through the Common.Logging adapter that LogSetup.Run sets up.
     /// </summary>
     internal class E
     {

@@ -226,7 +226,7 @@ namespace L
             {
                 _debug_color_html = value;
                 _debug_color = System.Drawing.ColorTranslator.FromHtml(value);
-                SpeedLevel = M.ML.A(_debug_color);
+                SpeedLevel = M.ColorItemLookup.Find(_debug_color);
             }
         }
 
@@ -238,7 +238,7 @@ namespace L
             {
                 _debug_color = value;
                 _debug_color_html = System.Drawing.ColorTranslator.ToHtml(value);
-                SpeedLevel = M.ML.A(_debug_color);
+                SpeedLevel = M.ColorItemLookup.Find(_debug_color);
             }
         }
 

@@ -10,7 +10,7 @@ namespace L
         public MainWindow()
         {
             Text = Application.ProductName;
-            Icon = LH.A();
+            Icon = AppIcon.Get();
             StartPosition = FormStartPosition.CenterScreen;
             WindowState = FormWindowState.Maximized;
         }

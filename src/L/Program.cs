@@ -39,7 +39,7 @@ namespace L
         [STAThread]
         private static void Main(string[] args)
         {
-            MO.A();
+            LogSetup.Run();
             E.B().Info(m => m(a.lz.EOC(), new object[] { string.Join(a.lz.S(), args != null ? args : new string[0]) }));
             // This runs before the duplicate-process check, so a restarted copy first kills the
             // instance that launched it. Otherwise the check would find that instance and exit.
@@ -95,7 +95,7 @@ namespace L
             Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(OnUnhandledException);
             SystemEvents.UserPreferenceChanged += new UserPreferenceChangedEventHandler(OnUserPreferenceChanged);
-            LO.A(a.lz.EFO(), new Action<System.Threading.CancellationToken>(RunPeriodicCheck));
+            BackgroundLoop.Start(a.lz.EFO(), new Action<System.Threading.CancellationToken>(RunPeriodicCheck));
             Application.EnableVisualStyles();
             Application.ThreadException += new ThreadExceptionEventHandler(OnThreadException);
             Application.ApplicationExit += new System.EventHandler(OnApplicationExit);
@@ -103,8 +103,8 @@ namespace L
             BonusSkins.Register();
             DevExpress.Skins.SkinManager.EnableFormSkins();
             CurrencyDataController.DisableThreadingProblemsDetection = true;
-            LU.Configure();
-            using (LQ loginForm = new LQ())
+            WebBrowserEmulation.Configure();
+            using (LoginDialog loginForm = new LoginDialog())
             {
                 if (loginForm.ShowDialog() != DialogResult.OK)
                 {
@@ -147,11 +147,11 @@ namespace L
                 try
                 {
                     token.ThrowIfCancellationRequested();
-                    // 0xbb8 is 3000 ms, so MM.A runs at most every three seconds. Other exceptions
+                    // 0xbb8 is 3000 ms, so PeriodicCheck.Run runs at most every three seconds. Other exceptions
                     // are logged and the loop goes on, and only cancellation ends it. Cancellation
                     // is noticed only at the top of each pass.
                     Thread.Sleep(0xbb8);
-                    MM.A();
+                    PeriodicCheck.Run();
                 }
                 catch (OperationCanceledException exception)
                 {

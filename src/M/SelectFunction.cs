@@ -82,7 +82,7 @@ namespace M
         // For custom data (not from DB)
         private int _speed_level_value;
         private List<SelectFunction> _children;
-        private List<MW> _logs;
+        private List<SelectFunctionHistory> _logs;
         private bool _is_name_order = false;
         private System.Drawing.Image _thumbnail;
 
@@ -246,7 +246,7 @@ namespace M
         }
 
         [System.Diagnostics.DebuggerNonUserCode]
-        public List<MW> Logs
+        public List<SelectFunctionHistory> Logs
         {
             get { return _logs; }
             set { _logs = value; }

@@ -8,7 +8,7 @@ namespace M
     using System.Drawing;
     using System.Windows.Forms;
 
-    internal class WorkProgressForm : LR
+    internal class WorkProgressForm : WorkForm
     {
         private IContainer components;
         private SimpleButton cancelButton;
@@ -18,26 +18,26 @@ namespace M
         public WorkProgressForm()
         {
             this.InitializeComponent();
-            base.Icon = LH.A();
+            base.Icon = AppIcon.Get();
         }
 
         /// <summary>
         /// Cancelling is offered only when the work allows it. Both the cancel button and the
         /// title-bar close box follow CanCancel.
         /// </summary>
-        public override void A(WorkStartInfo @as)
+        public override void Start(WorkStartInfo info)
         {
-            base.A(@as);
-            this.cancelButton.Visible = @as.CanCancel;
-            base.CloseBox = @as.CanCancel;
+            base.Start(info);
+            this.cancelButton.Visible = info.CanCancel;
+            base.CloseBox = info.CanCancel;
         }
 
         /// <summary>
         /// After the base step runs, the cancel button is hidden whatever CanCancel was.
         /// </summary>
-        protected override void A()
+        protected override void OnWorkEnded()
         {
-            base.A();
+            base.OnWorkEnded();
             this.cancelButton.Visible = false;
         }
 

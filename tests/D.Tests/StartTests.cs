@@ -11,7 +11,7 @@ public class StartTests
     [Fact]
     public void TheLoginChecksBothFieldsThenLeavesTheMainFormSet()
     {
-        using (var login = new LQ())
+        using (var login = new LoginDialog())
         {
             login.Show();
             login.loginButton.PerformClick();
@@ -30,7 +30,7 @@ public class StartTests
     [Fact]
     public void LoggingStartsWithInfoAndAboveOnEveryRule()
     {
-        M.MO.A();
+        M.LogSetup.Run();
         foreach (var rule in NLog.LogManager.Configuration.LoggingRules)
         {
             Assert.True(rule.IsLoggingEnabledForLevel(NLog.LogLevel.Info));

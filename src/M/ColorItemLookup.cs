@@ -6,12 +6,12 @@ namespace M
     /// <summary>
     /// Finds the colour item, and so the speed level, of a debug colour.
     /// </summary>
-    internal static class ML
+    internal static class ColorItemLookup
     {
         /// <summary>
         /// The item of the colour's ARGB among the created groups, or null when none has it.
         /// </summary>
-        public static ColorItem A(Color color)
+        public static ColorItem Find(Color color)
         {
             ColorItem item;
             return ColorItem.ItemsByArgb.TryGetValue(color.ToArgb(), out item) ? item : null;

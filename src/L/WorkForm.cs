@@ -9,7 +9,7 @@ namespace L
     /// its progress. Cancel asks the work to stop; the window closes when the work ends if
     /// AutoClose is set.
     /// </summary>
-    internal class LR : Form
+    internal class WorkForm : Form
     {
         private BackgroundWorker worker;
         private WorkArgs workArgs;
@@ -24,15 +24,15 @@ namespace L
             set { ControlBox = value; }
         }
 
-        public virtual void A(WorkStartInfo @as)
+        public virtual void Start(WorkStartInfo info)
         {
-            startInfo = @as;
-            Text = @as.FormTitle;
-            worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = @as.CanCancel };
-            workArgs = new WorkArgs(worker, @as.Argument, @as.CanCancel);
-            worker.DoWork += (sender, e) => @as.Handler(workArgs);
+            startInfo = info;
+            Text = info.FormTitle;
+            worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = info.CanCancel };
+            workArgs = new WorkArgs(worker, info.Argument, info.CanCancel);
+            worker.DoWork += (sender, e) => info.Handler(workArgs);
             worker.ProgressChanged += (sender, e) => OnWorkState((WorkState) e.UserState);
-            worker.RunWorkerCompleted += (sender, e) => A();
+            worker.RunWorkerCompleted += (sender, e) => OnWorkEnded();
             FormClosing += (sender, e) => workArgs.Cancel();
             Shown += (sender, e) => worker.RunWorkerAsync();
         }
@@ -40,7 +40,7 @@ namespace L
         /// <summary>
         /// Runs when the work has ended.
         /// </summary>
-        protected virtual void A()
+        protected virtual void OnWorkEnded()
         {
             if (startInfo.AutoClose)
             {

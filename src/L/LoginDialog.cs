@@ -8,7 +8,7 @@ namespace L
     /// The login dialog that Program.Main shows. Both fields must be filled; a good sign-in sets
     /// Program.MainForm and closes the dialog with OK.
     /// </summary>
-    internal class LQ : Form
+    internal class LoginDialog : Form
     {
         internal readonly TextBox userNameBox = new TextBox { Location = new Point(100, 20), Width = 180 };
         internal readonly TextBox passwordBox = new TextBox { Location = new Point(100, 50), Width = 180, UseSystemPasswordChar = true };
@@ -16,10 +16,10 @@ namespace L
         internal readonly Button loginButton = new Button { Text = "Login", Location = new Point(120, 110) };
         private readonly Button cancelButton = new Button { Text = "Cancel", Location = new Point(205, 110), DialogResult = DialogResult.Cancel };
 
-        public LQ()
+        public LoginDialog()
         {
             Text = "Login";
-            Icon = LH.A();
+            Icon = AppIcon.Get();
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
             ClientSize = new Size(300, 150);

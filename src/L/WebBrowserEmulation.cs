@@ -6,7 +6,7 @@ namespace L
     using System.IO;
     using System.Security.AccessControl;
 
-    internal class LU
+    internal class WebBrowserEmulation
     {
         public static void SetEmulationVersion(int version)
         {

@@ -3,9 +3,9 @@ namespace M
     /// <summary>
     /// Runs first in Program.Main, so logging is set up before the first line is written.
     /// </summary>
-    internal class MO
+    internal class LogSetup
     {
-        public static void A()
+        public static void Run()
         {
             LogConfig.Configure();
             LogConfig.SetLogLevel();

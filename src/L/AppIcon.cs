@@ -6,9 +6,9 @@ namespace L
     /// <summary>
     /// The window icon: the one the executable carries.
     /// </summary>
-    internal class LH
+    internal class AppIcon
     {
-        public static Icon A()
+        public static Icon Get()
         {
             return Icon.ExtractAssociatedIcon(Application.ExecutablePath);
         }

@@ -4,7 +4,7 @@ namespace M
     /// A history entry of a SelectFunction, as FunctionSelectLogHistory is of a FunctionSelectLog;
     /// SelectFunction.Logs holds them.
     /// </summary>
-    class MW : SelectFunction
+    class SelectFunctionHistory : SelectFunction
     {
     }
 }
