@@ -85,11 +85,11 @@ namespace L {
         /// <summary>
         /// The argument is ignored; the result is always 71.
         /// </summary>
-        public static int DefaultSiteCode(LoginModeProtoEnum? ats = null) {
+        public static int DefaultSiteCode(LoginModeProtoEnum? loginMode = null) {
             return 71;
         }
 
-        public static string DefaultSiteName(LoginModeProtoEnum? ats = null) {
+        public static string DefaultSiteName(LoginModeProtoEnum? loginMode = null) {
             return lz.DYE();
         }
 
@@ -97,42 +97,42 @@ namespace L {
             return lz.DYF() + lz.DYG();
         }
       
-        public static string MapCode(string ats) {
-            if (ats == lz.DYH()) return lz.DYP();
-            if (ats == lz.DYE()) return lz.DYG();
-            if (ats == lz.DYI()) return lz.DYQ();
-            if (ats == lz.DYJ()) return lz.DYR();
-            if (ats == lz.DYK()) return lz.DYS();
-            if (ats == lz.DYL()) return lz.DYT();
-            if (ats == lz.DYM()) return lz.DYU();
-            if (ats == lz.DYN()) return lz.DYV();
-            if (ats == lz.DYO()) return lz.DYW();
+        public static string MapCode(string code) {
+            if (code == lz.DYH()) return lz.DYP();
+            if (code == lz.DYE()) return lz.DYG();
+            if (code == lz.DYI()) return lz.DYQ();
+            if (code == lz.DYJ()) return lz.DYR();
+            if (code == lz.DYK()) return lz.DYS();
+            if (code == lz.DYL()) return lz.DYT();
+            if (code == lz.DYM()) return lz.DYU();
+            if (code == lz.DYN()) return lz.DYV();
+            if (code == lz.DYO()) return lz.DYW();
             // Unmatched values, including null, are returned unchanged.
-            return ats;
+            return code;
         }
 
-        public static string UnmapCode(string ats) {
+        public static string UnmapCode(string code) {
             // Both DYG and DYX map back to DYE, so this is not an exact inverse of MapCode.
-            if (ats == lz.DYP()) return lz.DYH();
-            if (ats == lz.DYG()) return lz.DYE();
-            if (ats == lz.DYX()) return lz.DYE();
-            if (ats == lz.DYQ()) return lz.DYI();
-            if (ats == lz.DYR()) return lz.DYJ();
-            if (ats == lz.DYS()) return lz.DYK();
-            if (ats == lz.DYT()) return lz.DYL();
-            if (ats == lz.DYU()) return lz.DYM();
-            if (ats == lz.DYV()) return lz.DYN();
-            if (ats == lz.DYW()) return lz.DYO();
-            return ats;
+            if (code == lz.DYP()) return lz.DYH();
+            if (code == lz.DYG()) return lz.DYE();
+            if (code == lz.DYX()) return lz.DYE();
+            if (code == lz.DYQ()) return lz.DYI();
+            if (code == lz.DYR()) return lz.DYJ();
+            if (code == lz.DYS()) return lz.DYK();
+            if (code == lz.DYT()) return lz.DYL();
+            if (code == lz.DYU()) return lz.DYM();
+            if (code == lz.DYV()) return lz.DYN();
+            if (code == lz.DYW()) return lz.DYO();
+            return code;
         }
 
-        public static string MapName(string ats) {
-            if (ats == lz.DYY()) return lz.DZD();
-            if (ats == lz.DYZ()) return lz.DZE();
-            if (ats == lz.DZA()) return lz.DZF();
-            if (ats == lz.DZB()) return lz.DZG();
-            if (ats == lz.DZC()) return lz.DZH();
-            return ats;
+        public static string MapName(string name) {
+            if (name == lz.DYY()) return lz.DZD();
+            if (name == lz.DYZ()) return lz.DZE();
+            if (name == lz.DZA()) return lz.DZF();
+            if (name == lz.DZB()) return lz.DZG();
+            if (name == lz.DZC()) return lz.DZH();
+            return name;
         }
 
         public static string AppVersion() {
@@ -153,72 +153,70 @@ namespace L {
             get { return hostInfo.Value; }
         }
 
-        public static string ResolveGroup(string ats) {
-            string by = lz.DZJ();
-            if (ats == lz.DZK() || ats == lz.DZL() || ats == lz.DZM() || ats == lz.EQ()
-                || ats == lz.DZN() || ats == lz.DZO() || ats == lz.DZP() || ats == lz.EP()) {
-                by = lz.DZQ();
+        public static string ResolveGroup(string value) {
+            string group = lz.DZJ();
+            if (value == lz.DZK() || value == lz.DZL() || value == lz.DZM() || value == lz.EQ()
+                || value == lz.DZN() || value == lz.DZO() || value == lz.DZP() || value == lz.EP()) {
+                group = lz.DZQ();
             }
-            return by;
+            return group;
         }
 
         public static string DefaultGroup() {
             return lz.DZQ();
         }
 
-        public static void ExportSnapshot(List<R> pe, string pf) {
+        public static void ExportSnapshot(List<R> entries, string path) {
             // The tuple is serialized with its element names, so the JSON top level has keys
             // Item1, Item2 and Item3.
-            string json = JsonConvert.SerializeObject(BuildSnapshot(pe), Formatting.Indented);
-            // Encoding.UTF8 writes a byte order mark, and an existing file at pf is overwritten.
-            File.WriteAllText(pf, json, Encoding.UTF8);
+            string json = JsonConvert.SerializeObject(BuildSnapshot(entries), Formatting.Indented);
+            // Encoding.UTF8 writes a byte order mark, and an existing file at path is overwritten.
+            File.WriteAllText(path, json, Encoding.UTF8);
         }
 
-        public static (List<R>, List<GameProtoMessage>, List<HandicapProtoMessage>) BuildSnapshot(List<R> pe) {
-            List<R> lsr = new List<R>();
-            List<GameProtoMessage> lsG = new List<GameProtoMessage>();
-            List<HandicapProtoMessage> lsh = new List<HandicapProtoMessage>();
-            // Games and handicaps are the same instances held in pe, so clearing WebCode, WebName,
+        public static (List<R>, List<GameProtoMessage>, List<HandicapProtoMessage>) BuildSnapshot(List<R> entries) {
+            List<R> copies = new List<R>();
+            List<GameProtoMessage> games = new List<GameProtoMessage>();
+            List<HandicapProtoMessage> handicaps = new List<HandicapProtoMessage>();
+            // Games and handicaps are the same instances held in entries, so clearing WebCode, WebName,
             // HashId and OddsDifference below also changes the caller's data.
-            foreach (R vc in pe.OrderBy(a => a.WAY)) {
-                R vc2 = new R {
-                    WAX = vc.WAX,
-                    WAY = vc.WAY,
-                    WAW = vc.WAW,
+            foreach (R entry in entries.OrderBy(a => a.WAY)) {
+                R copy = new R {
+                    WAX = entry.WAX,
+                    WAY = entry.WAY,
+                    WAW = entry.WAW,
                     WBB = true
                 };
-                lsr.Add(vc2);
+                copies.Add(copy);
                 // Games are ordered by key within each entry, not across entries.
-                lsG.AddRange(vc.WAZ.OrderBy(a => a.Key).Select(a => a.Value));
-                lsG.ForEach(a => {
-                    GameProtoMessage prd = a;
-                    prd.WebCode = prd.WebName = prd.HashId = string.Empty;
+                games.AddRange(entry.WAZ.OrderBy(a => a.Key).Select(a => a.Value));
+                games.ForEach(game => {
+                    game.WebCode = game.WebName = game.HashId = string.Empty;
                 });
                 // Handicaps from all WBA values of one entry are merged first, then ordered by key
                 // across all of them.
-                lsh.AddRange(vc.WBA.SelectMany(a => a.Value.Handicaps).OrderBy(a => a.Key).Select(a => a.Value));
-                lsh.ForEach(a => {
-                    HandicapProtoMessage phpMessage = a;
-                    phpMessage.WebCode =
-                    phpMessage.WebName =
-                    phpMessage.HashId = string.Empty;
-                    phpMessage.OddsDifference = 0;
+                handicaps.AddRange(entry.WBA.SelectMany(a => a.Value.Handicaps).OrderBy(a => a.Key).Select(a => a.Value));
+                handicaps.ForEach(handicap => {
+                    handicap.WebCode =
+                    handicap.WebName =
+                    handicap.HashId = string.Empty;
+                    handicap.OddsDifference = 0;
                 });
             }
-            return (lsr, lsG, lsh);
+            return (copies, games, handicaps);
         }
 
         public static void Restart() {
-            string pi = string.Empty;
+            string name = string.Empty;
             if (File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, lz.DZR()))) {
-                pi = lz.DZS();
+                name = lz.DZS();
             }
             else {
-                pi = lz.DZT();
+                name = lz.DZT();
             }
             // The current process id is passed so the started program can identify the process
             // being replaced.
-            Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, pi + lz.DZU()),
+            Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name + lz.DZU()),
                 Process.GetCurrentProcess().Id.ToString());
             // Wait returns false if Exit has not finished within 10 seconds, and the process is
             // then killed.
@@ -229,38 +227,38 @@ namespace L {
             }
         }
 
-        public static string HTMLEncode(string ats, bool pj = true) {
-            if (string.IsNullOrEmpty(ats)) {
-                return ats;
+        public static string HTMLEncode(string text, bool encodePlainText = true) {
+            if (string.IsNullOrEmpty(text)) {
+                return text;
             }
 
-            if (ats.StartsWith(lz.DZV())) {
+            if (text.StartsWith(lz.DZV())) {
                 try {
-                    JObject jo = JsonConvert.DeserializeObject<JObject>(ats);
-                    string bj = JsonConvert.SerializeObject(jo, Formatting.Indented);
-                    return lz.DZW() + WebUtility.HtmlEncode(bj) + lz.DZX();
+                    JObject jo = JsonConvert.DeserializeObject<JObject>(text);
+                    string json = JsonConvert.SerializeObject(jo, Formatting.Indented);
+                    return lz.DZW() + WebUtility.HtmlEncode(json) + lz.DZX();
                 }
                 catch { }
             }
-            else if (ats.StartsWith(lz.DZY())) {
+            else if (text.StartsWith(lz.DZY())) {
                 try {
-                    JArray ja = JsonConvert.DeserializeObject<JArray>(ats);
-                    string bj = JsonConvert.SerializeObject(ja, Formatting.Indented);
-                    return lz.DZW() + WebUtility.HtmlEncode(bj) + lz.DZX();
+                    JArray ja = JsonConvert.DeserializeObject<JArray>(text);
+                    string json = JsonConvert.SerializeObject(ja, Formatting.Indented);
+                    return lz.DZW() + WebUtility.HtmlEncode(json) + lz.DZX();
                 }
                 catch { }
             }
-            else if (ats.StartsWith(lz.DZZ())) {
+            else if (text.StartsWith(lz.DZZ())) {
                 // Text with this prefix is returned as is and is never HTML-encoded.
-                return ats;
+                return text;
             }
 
-            // With pj false, text that is not JSON is returned unencoded.
-            if (!pj) {
-                return ats;
+            // With encodePlainText false, text that is not JSON is returned unencoded.
+            if (!encodePlainText) {
+                return text;
             }
 
-            return WebUtility.HtmlEncode(ats);
+            return WebUtility.HtmlEncode(text);
         }
     }
 }
