@@ -7,7 +7,7 @@ namespace L
     /// </summary>
     internal class E
     {
-        public static ILog B()
+        public static ILog Logger()
         {
             return LogManager.GetLogger(typeof(E));
         }

@@ -48,7 +48,7 @@ namespace L
                 messageLabel.Text = "The sign-in was refused.";
                 return;
             }
-            E.B().Info(m => m("Signed in as {0}", userNameBox.Text.Trim()));
+            E.Logger().Info(m => m("Signed in as {0}", userNameBox.Text.Trim()));
             Program.MainForm = new MainWindow();
             DialogResult = DialogResult.OK;
         }

@@ -40,7 +40,7 @@ namespace L
         private static void Main(string[] args)
         {
             LogSetup.Run();
-            E.B().Info(m => m(a.lz.EOC(), new object[] { string.Join(a.lz.S(), args != null ? args : new string[0]) }));
+            E.Logger().Info(m => m(a.lz.EOC(), new object[] { string.Join(a.lz.S(), args != null ? args : new string[0]) }));
             // This runs before the duplicate-process check, so a restarted copy first kills the
             // instance that launched it. Otherwise the check would find that instance and exit.
             HandleRestartArguments(args);
@@ -56,14 +56,14 @@ namespace L
                     Process process = processesByName[i];
                     if ((process.Id != currentProcess.Id) && (process.MainModule.FileName == currentProcess.MainModule.FileName))
                     {
-                        E.B().Info(a.lz.EOF());
+                        E.Logger().Info(a.lz.EOF());
                         return;
                     }
                 }
             }
             catch (Exception exception)
             {
-                E.B().Info(m => m(a.lz.EOD(), new object[] { exception }));
+                E.Logger().Info(m => m(a.lz.EOD(), new object[] { exception }));
                 return;
             }
             try
@@ -76,7 +76,7 @@ namespace L
                 if (!createdNew)
                 {
                     MessageBox.Show(a.lz.EFM());
-                    E.B().Info(a.lz.EOG());
+                    E.Logger().Info(a.lz.EOG());
                     return;
                 }
                 // Ownership is released at once, but the handle stays referenced in a static
@@ -87,7 +87,7 @@ namespace L
             catch (Exception exception)
             {
                 MessageBox.Show(a.lz.EFN() + exception.ToString());
-                E.B().Info(m => m(a.lz.EOE(), new object[] { exception }));
+                E.Logger().Info(m => m(a.lz.EOE(), new object[] { exception }));
                 return;
             }
             // This and SetCompatibleTextRenderingDefault must run before the first window is
@@ -115,29 +115,29 @@ namespace L
             }
             // Nothing in this method assigns MainForm, so it must be set before this point.
             Application.Run(MainForm);
-            E.B().Info(a.lz.EOH());
+            E.Logger().Info(a.lz.EOH());
         }
 
         private static void OnApplicationExit(object sender, System.EventArgs e)
         {
-            E.B().Error(a.lz.EOL());
+            E.Logger().Error(a.lz.EOL());
         }
 
         private static void OnThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            E.B().Error(a.lz.EOM());
-            E.B().Info(m => m(a.lz.ENB(), new object[] { e.Exception }));
+            E.Logger().Error(a.lz.EOM());
+            E.Logger().Info(m => m(a.lz.ENB(), new object[] { e.Exception }));
         }
 
         private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            E.B().Info(a.lz.EOK());
-            E.B().Info(m => m(a.lz.ENB(), new object[] { e.ExceptionObject }));
+            E.Logger().Info(a.lz.EOK());
+            E.Logger().Info(m => m(a.lz.ENB(), new object[] { e.ExceptionObject }));
         }
 
         private static void OnUserPreferenceChanged(object sender, UserPreferenceChangedEventArgs e)
         {
-            E.B().Info(m => m(a.lz.EON(), new object[] { e.Category }));
+            E.Logger().Info(m => m(a.lz.EON(), new object[] { e.Category }));
         }
 
         private static void RunPeriodicCheck(CancellationToken token)
@@ -155,12 +155,12 @@ namespace L
                 }
                 catch (OperationCanceledException exception)
                 {
-                    E.B().Info(m => m(a.lz.ENB(), new object[] { exception }));
+                    E.Logger().Info(m => m(a.lz.ENB(), new object[] { exception }));
                     break;
                 }
                 catch (Exception exception)
                 {
-                    E.B().Info(m => m(a.lz.ENB(), new object[] { exception }));
+                    E.Logger().Info(m => m(a.lz.ENB(), new object[] { exception }));
                 }
             }
         }
@@ -184,13 +184,13 @@ namespace L
                         // 4.5 seconds ago writes "4.5", formatted in the current culture.
                         File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, a.lz.EFP()), DateTime.Now.Subtract(startedAt).TotalSeconds.ToString());
                     }
-                    E.B().Info(a.lz.EOI());
+                    E.Logger().Info(a.lz.EOI());
                 }
             }
             catch (Exception exception)
             {
-                E.B().Info(a.lz.EOJ());
-                E.B().Info(m => m(a.lz.ENB(), new object[] { exception }));
+                E.Logger().Info(a.lz.EOJ());
+                E.Logger().Info(m => m(a.lz.ENB(), new object[] { exception }));
             }
         }
     }
