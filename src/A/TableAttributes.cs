@@ -6,7 +6,7 @@ namespace A
     /// <summary>
     /// Column type of a table model property.
     /// </summary>
-    internal enum G
+    internal enum ColumnType
     {
         /// <summary>Text.</summary>
         BB,
@@ -24,9 +24,9 @@ namespace A
     /// Names the table a model class is stored in.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
-    internal class L : Attribute
+    internal class TableAttribute : Attribute
     {
-        public L(string name)
+        public TableAttribute(string name)
         {
             Name = name;
         }
@@ -38,9 +38,9 @@ namespace A
     /// Names the column a model property is stored in, with its type and key flags.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    internal class I : Attribute
+    internal class ColumnAttribute : Attribute
     {
-        public I(string name, G type = G.BB, bool primaryKey = false, bool autoIncrement = false, bool notNull = false, object defaultValue = null)
+        public ColumnAttribute(string name, ColumnType type = ColumnType.BB, bool primaryKey = false, bool autoIncrement = false, bool notNull = false, object defaultValue = null)
         {
             Name = name;
             Type = type;
@@ -50,12 +50,12 @@ namespace A
             DefaultValue = defaultValue;
         }
 
-        public I(string name, bool primaryKey) : this(name, G.BB, primaryKey)
+        public ColumnAttribute(string name, bool primaryKey) : this(name, ColumnType.BB, primaryKey)
         {
         }
 
         public string Name { get; }
-        public G Type { get; }
+        public ColumnType Type { get; }
         public bool PrimaryKey { get; }
         public bool AutoIncrement { get; }
         public bool NotNull { get; }
@@ -66,7 +66,7 @@ namespace A
     /// Typed reads of one column of a result row. A column the row lacks, or a DBNull value, gives
     /// the type's default.
     /// </summary>
-    internal static class H
+    internal static class RowReader
     {
         private static object Value(DataRow row, string column)
         {
@@ -75,42 +75,42 @@ namespace A
             return row[column];
         }
 
-        public static bool A(DataRow row, string column)
+        public static bool ReadBool(DataRow row, string column)
         {
             object v = Value(row, column);
             return v != null && Convert.ToBoolean(v);
         }
 
-        public static int B(DataRow row, string column)
+        public static int ReadInt(DataRow row, string column)
         {
             object v = Value(row, column);
             return v == null ? 0 : Convert.ToInt32(v);
         }
 
-        public static long C(DataRow row, string column)
+        public static long ReadLong(DataRow row, string column)
         {
             object v = Value(row, column);
             return v == null ? 0L : Convert.ToInt64(v);
         }
 
-        public static double E(DataRow row, string column)
+        public static double ReadDouble(DataRow row, string column)
         {
             object v = Value(row, column);
             return v == null ? 0d : Convert.ToDouble(v);
         }
 
-        public static string F(DataRow row, string column)
+        public static string ReadString(DataRow row, string column)
         {
             object v = Value(row, column);
             return v == null ? null : Convert.ToString(v);
         }
 
-        public static byte[] G(DataRow row, string column)
+        public static byte[] ReadBytes(DataRow row, string column)
         {
             return Value(row, column) as byte[];
         }
 
-        public static DateTime md(DataRow row, string column)
+        public static DateTime ReadDateTime(DataRow row, string column)
         {
             object v = Value(row, column);
             return v == null ? default(DateTime) : Convert.ToDateTime(v);

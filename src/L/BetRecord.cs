@@ -12,7 +12,7 @@ namespace L
     /// <summary>
     ///     下注记录。
     /// </summary>
-    [A.L("bh")]
+    [A.Table("bh")]
     class BetRecord
     {
         //字段保护
@@ -100,85 +100,85 @@ namespace L
         /// <summary>
         ///     唯一编号。
         /// </summary>
-        [I("id", true)]
+        [Column("id", true)]
         public long Id { get; set; }
 
-        [I("hk", G.BB)]
+        [Column("hk", ColumnType.BB)]
         public string RecordKey { get; set; }
 
-        [I("gi", G.BB)]
+        [Column("gi", ColumnType.BB)]
         public string GroupId { get; set; }
 
         /// <summary>
         ///     所属账号。
         /// </summary>
-        [I("wu", G.BB)]
+        [Column("wu", ColumnType.BB)]
         public string WebAndUserName { get; set; }
 
         /// <summary>
         ///     下注日期时间。
         /// </summary>
-        [I("bt", G.BB)]
+        [Column("bt", ColumnType.BB)]
         public string BetTime { get; set; }
 
         /// <summary>
         ///     玩法类型。
         /// </summary>
-        [I("ph", G.BB)]
+        [Column("ph", ColumnType.BB)]
         public string PlayAndHandicapTypeName { get; set; }
 
         /// <summary>
         ///     单号1。
         /// </summary>
-        [I("bni", G.BB)]
+        [Column("bni", ColumnType.BB)]
         public string BetNumberId { get; set; }
 
         /// <summary>
         ///     单号2。
         /// </summary>
-        [I("bni2", G.BB)]
+        [Column("bni2", ColumnType.BB)]
         public string BetNumberId2 { get; set; }
 
         /// <summary>
         ///     下注编号。
         /// </summary>
-        [I("bn", G.BB)]
+        [Column("bn", ColumnType.BB)]
         public string BetNumber { get; set; }
 
         /// <summary>
         ///     联赛名。
         /// </summary>
-        [I("ln", G.BB)]
+        [Column("ln", ColumnType.BB)]
         public string LeagueName { get; set; }
 
         /// <summary>
         ///     主队名。
         /// </summary>
-        [I("htn", G.BB)]
+        [Column("htn", ColumnType.BB)]
         public string HomeTeamName { get; set; }
 
         /// <summary>
         ///     客队名。
         /// </summary>
-        [I("atn", G.BB)]
+        [Column("atn", ColumnType.BB)]
         public string AwayTeamName { get; set; }
 
         /// <summary>
         ///     分数1
         /// </summary>
-        [I("htg", G.BB)]
+        [Column("htg", ColumnType.BB)]
         public int HomeTeamGoals { get; set; }
 
         /// <summary>
         ///     分数2。
         /// </summary>
-        [I("atg", G.BB)]
+        [Column("atg", ColumnType.BB)]
         public int AwayTeamGoals { get; set; }
 
         /// <summary>
         ///     盘口原始值。
         /// </summary>
-        [I("h", G.BE)]
+        [Column("h", ColumnType.BE)]
         public double Handicap { get; set; }
 
         /// <summary>
@@ -206,68 +206,68 @@ namespace L
         /// <summary>
         ///     主赔。
         /// </summary>
-        [I("ho", G.BE)]
+        [Column("ho", ColumnType.BE)]
         public double HomeOdds { get; set; }
 
         /// <summary>
         ///     客赔。
         /// </summary>
-        [I("ao", G.BE)]
+        [Column("ao", ColumnType.BE)]
         public double AwayOdds { get; set; }
 
         /// <summary>
         ///     平赔。
         /// </summary>
-        [I("do", G.BE)]
+        [Column("do", ColumnType.BE)]
         public double DrawOdds { get; set; }
 
         /// <summary>
         ///     早半场(一半)。
         /// </summary>
-        [I("ih", G.BD)]
+        [Column("ih", ColumnType.BD)]
         public bool IsHalf { get; set; }
 
         /// <summary>
         /// This decides which team AdjustedHandicap treats as strong: true means home, false means
         /// away.
         /// </summary>
-        [I("is", G.BD)]
+        [Column("is", ColumnType.BD)]
         public bool IsStrong { get; set; }
 
         /// <summary>
         ///     投注队伍。
         /// </summary>
-        [I("btn", G.BB)]
+        [Column("btn", ColumnType.BB)]
         public string BetTeamName { get; set; }
 
         /// <summary>
         ///     投注金额。
         /// </summary>
-        [I("bm", G.BD)]
+        [Column("bm", ColumnType.BD)]
         public int BetMoney { get; set; }
 
         /// <summary>
         ///     下注状态名。
         /// </summary>
-        [I("bsn", G.BB)]
+        [Column("bsn", ColumnType.BB)]
         public string BetStateName { get; set; }
 
         /// <summary>
         ///     是否假下注。
         /// </summary>
-        [I("mb", G.BD)]
+        [Column("mb", ColumnType.BD)]
         public bool MockBet { get; set; }
 
         /// <summary>
         ///     更新时间。
         /// </summary>
-        [I("ut", G.BC)]
+        [Column("ut", ColumnType.BC)]
         public DateTime UpdatedTime { get; set; }
 
         /// <summary>
         ///     标记。
         /// </summary>
-        [I("t", G.BB)]
+        [Column("t", ColumnType.BB)]
         public string Tag { get; set; }
 
         /// <summary>
@@ -284,32 +284,32 @@ namespace L
             // set it.
             return new BetRecord
             {
-                Id = H.C(dr, lz.EGB()),
-                RecordKey = H.F(dr, lz.EGC()),
-                GroupId = H.F(dr, lz.EGD()),
-                WebAndUserName = H.F(dr, lz.EGE()),
-                BetTime = H.F(dr, lz.EGF()),
-                PlayAndHandicapTypeName = H.F(dr, lz.EGG()),
-                BetNumberId = H.F(dr, lz.EGH()),
-                BetNumberId2 = H.F(dr, lz.EGI()),
-                BetNumber = H.F(dr, lz.EGJ()),
-                LeagueName = H.F(dr, lz.EGK()),
-                HomeTeamName = H.F(dr, lz.EGL()),
-                AwayTeamName = H.F(dr, lz.EGM()),
-                HomeTeamGoals = H.B(dr, lz.EGN()),
-                AwayTeamGoals = H.B(dr, lz.EGO()),
-                Handicap = H.E(dr, lz.EGP()),
-                HomeOdds = H.E(dr, lz.EGQ()),
-                AwayOdds = H.E(dr, lz.EGR()),
-                DrawOdds = H.E(dr, lz.EGS()),
-                IsHalf = H.A(dr, lz.EGT()),
-                IsStrong = H.A(dr, lz.EGU()),
-                BetTeamName = H.F(dr, lz.EGV()),
-                BetMoney = H.B(dr, lz.EGW()),
-                BetStateName = H.F(dr, lz.EGX()),
-                MockBet = H.A(dr, lz.EGY()),
-                UpdatedTime = H.md(dr, lz.EGZ()),
-                Tag = H.F(dr, lz.EHA())
+                Id = RowReader.ReadLong(dr, lz.EGB()),
+                RecordKey = RowReader.ReadString(dr, lz.EGC()),
+                GroupId = RowReader.ReadString(dr, lz.EGD()),
+                WebAndUserName = RowReader.ReadString(dr, lz.EGE()),
+                BetTime = RowReader.ReadString(dr, lz.EGF()),
+                PlayAndHandicapTypeName = RowReader.ReadString(dr, lz.EGG()),
+                BetNumberId = RowReader.ReadString(dr, lz.EGH()),
+                BetNumberId2 = RowReader.ReadString(dr, lz.EGI()),
+                BetNumber = RowReader.ReadString(dr, lz.EGJ()),
+                LeagueName = RowReader.ReadString(dr, lz.EGK()),
+                HomeTeamName = RowReader.ReadString(dr, lz.EGL()),
+                AwayTeamName = RowReader.ReadString(dr, lz.EGM()),
+                HomeTeamGoals = RowReader.ReadInt(dr, lz.EGN()),
+                AwayTeamGoals = RowReader.ReadInt(dr, lz.EGO()),
+                Handicap = RowReader.ReadDouble(dr, lz.EGP()),
+                HomeOdds = RowReader.ReadDouble(dr, lz.EGQ()),
+                AwayOdds = RowReader.ReadDouble(dr, lz.EGR()),
+                DrawOdds = RowReader.ReadDouble(dr, lz.EGS()),
+                IsHalf = RowReader.ReadBool(dr, lz.EGT()),
+                IsStrong = RowReader.ReadBool(dr, lz.EGU()),
+                BetTeamName = RowReader.ReadString(dr, lz.EGV()),
+                BetMoney = RowReader.ReadInt(dr, lz.EGW()),
+                BetStateName = RowReader.ReadString(dr, lz.EGX()),
+                MockBet = RowReader.ReadBool(dr, lz.EGY()),
+                UpdatedTime = RowReader.ReadDateTime(dr, lz.EGZ()),
+                Tag = RowReader.ReadString(dr, lz.EHA())
             };
         }
 

@@ -2,7 +2,7 @@ using System;
 
 namespace L
 {
-    [A.L(FunctionSelectLog.TABLE_NAME)]
+    [A.Table(FunctionSelectLog.TABLE_NAME)]
     class FunctionSelectLog
     {
         public const string TABLE_NAME = "ln";
@@ -116,7 +116,7 @@ namespace L
         /// <summary>
         /// ID (long, not empty, primary key, auto increment)
         /// </summary>
-        [A.I(DB_ID, A.G.BD, true, true, true, null)]
+        [A.Column(DB_ID, A.ColumnType.BD, true, true, true, null)]
         public long Id
         {
             get {
@@ -131,7 +131,7 @@ namespace L
         /// <summary>
         /// Sport type (int, not empty)
         /// </summary>
-        [A.I(DB_SPORT_TYPE, A.G.BD)]
+        [A.Column(DB_SPORT_TYPE, A.ColumnType.BD)]
         public Ralvirix.Common.Protos.SportTypeProtoEnum SportValue
         {
             get { return _sport_value; }
@@ -141,7 +141,7 @@ namespace L
         /// <summary>
         /// Routine id (string, not null)
         /// </summary>
-        [A.I(DB_ROUTINE_ID)]
+        [A.Column(DB_ROUTINE_ID)]
         public string RoutineId
         {
             get { return _routine_id; }
@@ -151,7 +151,7 @@ namespace L
         /// <summary>
         /// Name (string, not null)
         /// </summary>
-        [A.I(DB_NAME)]
+        [A.Column(DB_NAME)]
         public string Name
         {
             get { return _name; }
@@ -161,7 +161,7 @@ namespace L
         /// <summary>
         /// Name cht (string, null)
         /// </summary>
-        [A.I(DB_NAME_CHT)]
+        [A.Column(DB_NAME_CHT)]
         public string NameCHT
         {
             get { return _name_cht; }
@@ -171,7 +171,7 @@ namespace L
         /// <summary>
         /// Name en (string, null)
         /// </summary>
-        [A.I(DB_NAME_EN)]
+        [A.Column(DB_NAME_EN)]
         public string NameEN
         {
             get { return _name_en; }
@@ -181,7 +181,7 @@ namespace L
         /// <summary>
         /// Speed index (double, not empty)
         /// </summary>
-        [A.I(DB_SPEED_INDEX)]
+        [A.Column(DB_SPEED_INDEX)]
         public double SpeedIndex
         {
             get { return _speed_index; }
@@ -191,7 +191,7 @@ namespace L
         /// <summary>
         /// Source (string, null)
         /// </summary>
-        [A.I(DB_SOURCE)]
+        [A.Column(DB_SOURCE)]
         public string Source
         {
             get { return _source; }
@@ -201,7 +201,7 @@ namespace L
         /// <summary>
         /// Update time (DateTime, not empty)
         /// </summary>
-        [A.I(DB_UPDATE_TIME, A.G.BC)]
+        [A.Column(DB_UPDATE_TIME, A.ColumnType.BC)]
         public DateTime UpdateTime
         {
             get { return _update_time; }
@@ -211,7 +211,7 @@ namespace L
         /// <summary>
         /// Update tracking id (string, null)
         /// </summary>
-        [A.I(DB_UPDATE_TRACK_ID)]
+        [A.Column(DB_UPDATE_TRACK_ID)]
         public string UpdateTrackId
         {
             get { return _update_track_id; }
@@ -309,16 +309,16 @@ namespace L
 
             return new FunctionSelectLog()
             {
-                Id = A.H.C(row, a.lz.EGB()),
-                SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.H.B(row, a.lz.EHC()),
-                RoutineId = A.H.F(row, a.lz.EHJ()),
-                Name = A.H.F(row, a.lz.EHK()),
-                NameCHT = A.H.F(row, a.lz.EHL()),
-                NameEN = A.H.F(row, a.lz.EHM()),
-                SpeedIndex = A.H.E(row, a.lz.EHN()),
-                Source = A.H.F(row, a.lz.EHG()),
-                UpdateTime = A.H.md(row, a.lz.EGZ()),
-                UpdateTrackId = A.H.F(row, a.lz.EHH()),
+                Id = A.RowReader.ReadLong(row, a.lz.EGB()),
+                SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.RowReader.ReadInt(row, a.lz.EHC()),
+                RoutineId = A.RowReader.ReadString(row, a.lz.EHJ()),
+                Name = A.RowReader.ReadString(row, a.lz.EHK()),
+                NameCHT = A.RowReader.ReadString(row, a.lz.EHL()),
+                NameEN = A.RowReader.ReadString(row, a.lz.EHM()),
+                SpeedIndex = A.RowReader.ReadDouble(row, a.lz.EHN()),
+                Source = A.RowReader.ReadString(row, a.lz.EHG()),
+                UpdateTime = A.RowReader.ReadDateTime(row, a.lz.EGZ()),
+                UpdateTrackId = A.RowReader.ReadString(row, a.lz.EHH()),
             };
         }
 

@@ -12,7 +12,7 @@ namespace L
     /// <summary>
     ///     联赛名映射。
     /// </summary>
-    [A.L("bl")]
+    [A.Table("bl")]
     class TeamNameMapping
     {
         //字段保护
@@ -72,46 +72,46 @@ namespace L
         /// <summary>
         ///     唯一编号。
         /// </summary>
-        [I("id", G.BD, true, true, true)]
+        [Column("id", ColumnType.BD, true, true, true)]
         public long Id { get; set; }
 
         /// <summary>
         ///     运动类型。
         /// </summary>
-        [I("spt", G.BD)]
+        [Column("spt", ColumnType.BD)]
         public SportTypeProtoEnum SportType { get; set; }
 
         /// <summary>
         ///     联赛名。
         /// </summary>
-        [I("rln")]
+        [Column("rln")]
         public string RawLeagueName { get; set; }
 
         /// <summary>
         ///     主队名。
         /// </summary>
-        [I("rhn")]
+        [Column("rhn")]
         public string RawHomeTeamName { get; set; }
 
         /// <summary>
         ///     客队名。
         /// </summary>
-        [I("ran")]
+        [Column("ran")]
         public string RawAwayTeamName { get; set; }
 
         /// <summary>
         ///     来源。
         /// </summary>
-        [I("src")]
+        [Column("src")]
         public string Source { get; set; }
 
         /// <summary>
         ///     更新时间。
         /// </summary>
-        [I("ut", G.BC)]
+        [Column("ut", ColumnType.BC)]
         public DateTime UpdatedTime { get; set; } = DateTime.Now;
 
-        [I("utr")]
+        [Column("utr")]
         public string UpdateTag { get; set; }
 
         [DebuggerNonUserCode]
@@ -131,14 +131,14 @@ namespace L
             // outside the enum arrives as an undefined member rather than failing.
             return new TeamNameMapping
             {
-                Id = H.C(dr, lz.EGB()),
-                SportType = (SportTypeProtoEnum) H.B(dr, lz.EHC()),
-                RawLeagueName = H.F(dr, lz.EHD()),
-                RawHomeTeamName = H.F(dr, lz.EHE()),
-                RawAwayTeamName = H.F(dr, lz.EHF()),
-                Source = H.F(dr, lz.EHG()),
-                UpdatedTime = H.md(dr, lz.EGZ()),
-                UpdateTag = H.F(dr, lz.EHH())
+                Id = RowReader.ReadLong(dr, lz.EGB()),
+                SportType = (SportTypeProtoEnum) RowReader.ReadInt(dr, lz.EHC()),
+                RawLeagueName = RowReader.ReadString(dr, lz.EHD()),
+                RawHomeTeamName = RowReader.ReadString(dr, lz.EHE()),
+                RawAwayTeamName = RowReader.ReadString(dr, lz.EHF()),
+                Source = RowReader.ReadString(dr, lz.EHG()),
+                UpdatedTime = RowReader.ReadDateTime(dr, lz.EGZ()),
+                UpdateTag = RowReader.ReadString(dr, lz.EHH())
             };
         }
 

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace M
 {
-    [A.L(FunctionRoutine.TABLE_NAME)]
+    [A.Table(FunctionRoutine.TABLE_NAME)]
     class FunctionRoutine
     {
         public const string TABLE_NAME = "lc";
@@ -100,7 +100,7 @@ namespace M
         /// <summary>
         /// ID (long, not empty, primary key, auto increment)
         /// </summary>
-        [A.I(DB_ID, A.G.BD, true, true, true, null)]
+        [A.Column(DB_ID, A.ColumnType.BD, true, true, true, null)]
         public long Id
         {
             get { return _id; }
@@ -110,7 +110,7 @@ namespace M
         /// <summary>
         /// Sport type (int, not empty)
         /// </summary>
-        [A.I(DB_SPORT_TYPE, A.G.BD)]
+        [A.Column(DB_SPORT_TYPE, A.ColumnType.BD)]
         public Ralvirix.Common.Protos.SportTypeProtoEnum SportValue
         {
             get { return _sport_value; }
@@ -120,7 +120,7 @@ namespace M
         /// <summary>
         /// Routine id (string, not null)
         /// </summary>
-        [A.I(DB_ROUTINE_ID, A.G.BB)]
+        [A.Column(DB_ROUTINE_ID, A.ColumnType.BB)]
         public string RoutineId
         {
             get { return _routine_id; }
@@ -130,7 +130,7 @@ namespace M
         /// <summary>
         /// Color (string, null)
         /// </summary>
-        [A.I(DB_COLOR)]
+        [A.Column(DB_COLOR)]
         public string Color
         {
             get { return _color; }
@@ -148,7 +148,7 @@ namespace M
         /// <summary>
         /// Speed index (int, not empty)
         /// </summary>
-        [A.I(DB_SPEED_INDEX, A.G.BD)]
+        [A.Column(DB_SPEED_INDEX, A.ColumnType.BD)]
         public int SpeedIndex
         {
             get { return _speed_index; }
@@ -158,7 +158,7 @@ namespace M
         /// <summary>
         /// Login count (int, not empty)
         /// </summary>
-        [A.I(DB_LOGIN_COUNT, A.G.BD)]
+        [A.Column(DB_LOGIN_COUNT, A.ColumnType.BD)]
         public int LoginCount
         {
             get { return _login_count; }
@@ -168,7 +168,7 @@ namespace M
         /// <summary>
         /// Update time (DateTime, not empty)
         /// </summary>
-        [A.I(DB_UPDATE_TIME, A.G.BC)]
+        [A.Column(DB_UPDATE_TIME, A.ColumnType.BC)]
         public DateTime UpdateTime
         {
             get { return _update_time; }
@@ -178,7 +178,7 @@ namespace M
         /// <summary>
         /// Update tracking id (string, null)
         /// </summary>
-        [A.I(DB_UPDATE_TRACK_ID)]
+        [A.Column(DB_UPDATE_TRACK_ID)]
         public string UpdateTrackId
         {
             get { return _update_track_id; }
@@ -194,14 +194,14 @@ namespace M
 
             return new FunctionRoutine
             {
-                Id = A.H.C(row, a.lz.EGB()),
-                SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.H.B(row, a.lz.EHC()),
-                RoutineId = A.H.F(row, a.lz.EHJ()),
-                Color = A.H.F(row, a.lz.EHP()),
-                SpeedIndex = A.H.B(row, a.lz.EHN()),
-                LoginCount = A.H.B(row, a.lz.EHQ()),
-                UpdateTime = A.H.md(row, a.lz.EGZ()),
-                UpdateTrackId = A.H.F(row, a.lz.EHH()),
+                Id = A.RowReader.ReadLong(row, a.lz.EGB()),
+                SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.RowReader.ReadInt(row, a.lz.EHC()),
+                RoutineId = A.RowReader.ReadString(row, a.lz.EHJ()),
+                Color = A.RowReader.ReadString(row, a.lz.EHP()),
+                SpeedIndex = A.RowReader.ReadInt(row, a.lz.EHN()),
+                LoginCount = A.RowReader.ReadInt(row, a.lz.EHQ()),
+                UpdateTime = A.RowReader.ReadDateTime(row, a.lz.EGZ()),
+                UpdateTrackId = A.RowReader.ReadString(row, a.lz.EHH()),
             };
         }
 

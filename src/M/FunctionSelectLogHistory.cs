@@ -5,7 +5,7 @@ using System.Data;
 
 namespace M
 {
-    [A.L(FunctionSelectLogHistory.HISTORY_TABLE_NAME)]
+    [A.Table(FunctionSelectLogHistory.HISTORY_TABLE_NAME)]
     class FunctionSelectLogHistory : FunctionSelectLog
     {
         public const string HISTORY_TABLE_NAME = "lnh";
@@ -57,14 +57,14 @@ namespace M
 
         #endregion
 
-        [A.I(DB_SYNC_TIME, A.G.BC)]
+        [A.Column(DB_SYNC_TIME, A.ColumnType.BC)]
         public DateTime SyncTime
         {
             get { return _sync_time; }
             set { _sync_time = value; }
         }
 
-        [A.I(DB_DEBUG_NOTE)]
+        [A.Column(DB_DEBUG_NOTE)]
         public string DebugNote
         {
             get { return _debug_note; }
@@ -79,18 +79,18 @@ namespace M
             }
 
             FunctionSelectLogHistory log = new FunctionSelectLogHistory();
-            log.Id = A.H.C(row, a.lz.EGB());
-            log.SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.H.B(row, a.lz.EHC());
-            log.RoutineId = A.H.F(row, a.lz.EHJ());
-            log.Name = A.H.F(row, a.lz.EHK());
-            log.NameCHT = A.H.F(row, a.lz.EHL());
-            log.NameEN = A.H.F(row, a.lz.EHM());
-            log.SpeedIndex = A.H.E(row, a.lz.EHN());
-            log.Source = A.H.F(row, a.lz.EHG());
-            log.UpdateTime = A.H.md(row, a.lz.EGZ());
-            log.UpdateTrackId = A.H.F(row, a.lz.EHH());
-            log.SyncTime = A.H.md(row, a.lz.EOQ());
-            log.DebugNote = A.H.F(row, a.lz.EOR());
+            log.Id = A.RowReader.ReadLong(row, a.lz.EGB());
+            log.SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.RowReader.ReadInt(row, a.lz.EHC());
+            log.RoutineId = A.RowReader.ReadString(row, a.lz.EHJ());
+            log.Name = A.RowReader.ReadString(row, a.lz.EHK());
+            log.NameCHT = A.RowReader.ReadString(row, a.lz.EHL());
+            log.NameEN = A.RowReader.ReadString(row, a.lz.EHM());
+            log.SpeedIndex = A.RowReader.ReadDouble(row, a.lz.EHN());
+            log.Source = A.RowReader.ReadString(row, a.lz.EHG());
+            log.UpdateTime = A.RowReader.ReadDateTime(row, a.lz.EGZ());
+            log.UpdateTrackId = A.RowReader.ReadString(row, a.lz.EHH());
+            log.SyncTime = A.RowReader.ReadDateTime(row, a.lz.EOQ());
+            log.DebugNote = A.RowReader.ReadString(row, a.lz.EOR());
             return log;
         }
 

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace M
 {
-    [A.L(SelectFunction.TABLE_NAME)]
+    [A.Table(SelectFunction.TABLE_NAME)]
     class SelectFunction
     {
         public const string TABLE_NAME = "tn";
@@ -124,7 +124,7 @@ namespace M
         /// <summary>
         /// ID (long, not empty, primary key, auto increment)
         /// </summary>
-        [A.I(DB_ID, A.G.BD, true, true, true, null)]
+        [A.Column(DB_ID, A.ColumnType.BD, true, true, true, null)]
         public long Id
         {
             get { return _id; }
@@ -134,7 +134,7 @@ namespace M
         /// <summary>
         /// Sport type (int, not empty)
         /// </summary>
-        [A.I(DB_SPORT_TYPE, A.G.BD)]
+        [A.Column(DB_SPORT_TYPE, A.ColumnType.BD)]
         public Ralvirix.Common.Protos.SportTypeProtoEnum SportValue
         {
             get { return _sport_value; }
@@ -144,7 +144,7 @@ namespace M
         /// <summary>
         /// Routine id (string, not null)
         /// </summary>
-        [A.I(DB_ROUTINE_ID)]
+        [A.Column(DB_ROUTINE_ID)]
         public string RoutineId
         {
             get { return _routine_id; }
@@ -154,7 +154,7 @@ namespace M
         /// <summary>
         /// Element id (string, not null)
         /// </summary>
-        [A.I(DB_ELEMENT_ID)]
+        [A.Column(DB_ELEMENT_ID)]
         public string ElementId
         {
             get { return _element_id; }
@@ -164,7 +164,7 @@ namespace M
         /// <summary>
         /// Name (string, not null)
         /// </summary>
-        [A.I(DB_NAME)]
+        [A.Column(DB_NAME)]
         public string Name
         {
             get { return _name; }
@@ -174,7 +174,7 @@ namespace M
         /// <summary>
         /// Name cht (string, null)
         /// </summary>
-        [A.I(DB_NAME_CHT)]
+        [A.Column(DB_NAME_CHT)]
         public string NameCHT
         {
             get { return _name_cht; }
@@ -184,7 +184,7 @@ namespace M
         /// <summary>
         /// Name en (string, null)
         /// </summary>
-        [A.I(DB_NAME_EN)]
+        [A.Column(DB_NAME_EN)]
         public string NameEN
         {
             get { return _name_en; }
@@ -194,7 +194,7 @@ namespace M
         /// <summary>
         /// Speed index (double, not empty)
         /// </summary>
-        [A.I(DB_SPEED_INDEX)]
+        [A.Column(DB_SPEED_INDEX)]
         public double SpeedIndex
         {
             get { return _speed_index; }
@@ -204,7 +204,7 @@ namespace M
         /// <summary>
         /// Source (string, null)
         /// </summary>
-        [A.I(DB_SOURCE)]
+        [A.Column(DB_SOURCE)]
         public string Source
         {
             get { return _source; }
@@ -214,7 +214,7 @@ namespace M
         /// <summary>
         /// Update time (DateTime, not empty)
         /// </summary>
-        [A.I(DB_UPDATE_TIME, A.G.BC)]
+        [A.Column(DB_UPDATE_TIME, A.ColumnType.BC)]
         public DateTime UpdateTime
         {
             get { return _update_time; }
@@ -224,7 +224,7 @@ namespace M
         /// <summary>
         /// Update tracking id (string, null)
         /// </summary>
-        [A.I(DB_UPDATE_TRACK_ID)]
+        [A.Column(DB_UPDATE_TRACK_ID)]
         public string UpdateTrackId
         {
             get { return _update_track_id; }
@@ -275,17 +275,17 @@ namespace M
 
             return new SelectFunction()
             {
-                Id = A.H.C(row, a.lz.EGB()),
-                SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.H.B(row, a.lz.EHC()),
-                RoutineId = A.H.F(row, a.lz.EHJ()),
-                ElementId = A.H.F(row, a.lz.EGK()),
-                Name = A.H.F(row, a.lz.EHK()),
-                NameCHT = A.H.F(row, a.lz.EHL()),
-                NameEN = A.H.F(row, a.lz.EHM()),
-                SpeedIndex = A.H.E(row, a.lz.EHN()),
-                Source = A.H.F(row, a.lz.EHG()),
-                UpdateTime = A.H.md(row, a.lz.EGZ()),
-                UpdateTrackId = A.H.F(row, a.lz.EHH()),
+                Id = A.RowReader.ReadLong(row, a.lz.EGB()),
+                SportValue = (Ralvirix.Common.Protos.SportTypeProtoEnum)A.RowReader.ReadInt(row, a.lz.EHC()),
+                RoutineId = A.RowReader.ReadString(row, a.lz.EHJ()),
+                ElementId = A.RowReader.ReadString(row, a.lz.EGK()),
+                Name = A.RowReader.ReadString(row, a.lz.EHK()),
+                NameCHT = A.RowReader.ReadString(row, a.lz.EHL()),
+                NameEN = A.RowReader.ReadString(row, a.lz.EHM()),
+                SpeedIndex = A.RowReader.ReadDouble(row, a.lz.EHN()),
+                Source = A.RowReader.ReadString(row, a.lz.EHG()),
+                UpdateTime = A.RowReader.ReadDateTime(row, a.lz.EGZ()),
+                UpdateTrackId = A.RowReader.ReadString(row, a.lz.EHH()),
             };
         }
 

@@ -11,7 +11,7 @@ namespace Ralvirix.Models
     /// Maps a raw league, home and away name to normalized names for one sport and source. From and
     /// ToValueMap must keep using the same a.lz call per column.
     /// </summary>
-    [global::A.L("wtn")]
+    [global::A.Table("wtn")]
     internal class NameMapping
     {
         public const string TableName = "wtn";
@@ -43,67 +43,67 @@ namespace Ralvirix.Models
         /// every instance.
         /// </summary>
         private int dirty;
-        [global::A.I(IdColumn, global::A.G.BD, true, true, true, null)]
+        [global::A.Column(IdColumn, global::A.ColumnType.BD, true, true, true, null)]
         public long Id
         {
             get { return id; }
             set { id = value; }
         }
-        [global::A.I(SportColumn, global::A.G.BD)]
+        [global::A.Column(SportColumn, global::A.ColumnType.BD)]
         public SportTypeProtoEnum Sport
         {
             get { return sport; }
             set { sport = value; }
         }
-        [global::A.I(RawLeagueNameColumn)]
+        [global::A.Column(RawLeagueNameColumn)]
         public string RawLeagueName
         {
             get { return rawLeagueName; }
             set { rawLeagueName = value; }
         }
-        [global::A.I(RawHomeNameColumn)]
+        [global::A.Column(RawHomeNameColumn)]
         public string RawHomeName
         {
             get { return rawHomeName; }
             set { rawHomeName = value; }
         }
-        [global::A.I(RawAwayNameColumn)]
+        [global::A.Column(RawAwayNameColumn)]
         public string RawAwayName
         {
             get { return rawAwayName; }
             set { rawAwayName = value; }
         }
-        [global::A.I(LeagueNameColumn)]
+        [global::A.Column(LeagueNameColumn)]
         public string LeagueName
         {
             get { return leagueName; }
             set { leagueName = value; }
         }
-        [global::A.I(HomeNameColumn)]
+        [global::A.Column(HomeNameColumn)]
         public string HomeName
         {
             get { return homeName; }
             set { homeName = value; }
         }
-        [global::A.I(AwayNameColumn)]
+        [global::A.Column(AwayNameColumn)]
         public string AwayName
         {
             get { return awayName; }
             set { awayName = value; }
         }
-        [global::A.I(SourceColumn)]
+        [global::A.Column(SourceColumn)]
         public string Source
         {
             get { return source; }
             set { source = value; }
         }
-        [global::A.I(UpdateTimeColumn, global::A.G.BC)]
+        [global::A.Column(UpdateTimeColumn, global::A.ColumnType.BC)]
         public DateTime UpdateTime
         {
             get { return updateTime; }
             set { updateTime = value; }
         }
-        [global::A.I(UpdateTimeRawColumn)]
+        [global::A.Column(UpdateTimeRawColumn)]
         public string UpdateTimeRaw
         {
             get { return updateTimeRaw; }
@@ -161,17 +161,17 @@ namespace Ralvirix.Models
             NameMapping model = new NameMapping();
 
             // Id is read here, but ToValueMap leaves it out, so a save never supplies it.
-            model.Id = global::A.H.C(row, a.lz.EGB());
-            model.Sport = (SportTypeProtoEnum)global::A.H.B(row, a.lz.EHC());
-            model.RawLeagueName = global::A.H.F(row, a.lz.EHD());
-            model.RawHomeName = global::A.H.F(row, a.lz.EHE());
-            model.RawAwayName = global::A.H.F(row, a.lz.EHF());
-            model.LeagueName = global::A.H.F(row, a.lz.EGK());
-            model.HomeName = global::A.H.F(row, a.lz.EHS());
-            model.AwayName = global::A.H.F(row, a.lz.EHT());
-            model.Source = global::A.H.F(row, a.lz.EHG());
-            model.UpdateTime = global::A.H.md(row, a.lz.EGZ());
-            model.UpdateTimeRaw = global::A.H.F(row, a.lz.EHH());
+            model.Id = global::A.RowReader.ReadLong(row, a.lz.EGB());
+            model.Sport = (SportTypeProtoEnum)global::A.RowReader.ReadInt(row, a.lz.EHC());
+            model.RawLeagueName = global::A.RowReader.ReadString(row, a.lz.EHD());
+            model.RawHomeName = global::A.RowReader.ReadString(row, a.lz.EHE());
+            model.RawAwayName = global::A.RowReader.ReadString(row, a.lz.EHF());
+            model.LeagueName = global::A.RowReader.ReadString(row, a.lz.EGK());
+            model.HomeName = global::A.RowReader.ReadString(row, a.lz.EHS());
+            model.AwayName = global::A.RowReader.ReadString(row, a.lz.EHT());
+            model.Source = global::A.RowReader.ReadString(row, a.lz.EHG());
+            model.UpdateTime = global::A.RowReader.ReadDateTime(row, a.lz.EGZ());
+            model.UpdateTimeRaw = global::A.RowReader.ReadString(row, a.lz.EHH());
 
             return model;
         }
@@ -262,7 +262,7 @@ namespace Ralvirix.Models
     /// A binary status entry stored under a string key. Unlike NameMapping.Id, Key is the id column
     /// and is written by ToValueMap.
     /// </summary>
-    [global::A.L("se")]
+    [global::A.Table("se")]
     internal class StatusEntry
     {
         public const string TableName = "se";
@@ -291,21 +291,21 @@ namespace Ralvirix.Models
         public StatusEntry()
         { }
 
-        [global::A.I(IdColumn, global::A.G.BB, true, false, true, null)]
+        [global::A.Column(IdColumn, global::A.ColumnType.BB, true, false, true, null)]
         public string Key
         {
             get { return key; }
             set { key = value; }
         }
 
-        [global::A.I(ContentColumn, global::A.G.BF)]
+        [global::A.Column(ContentColumn, global::A.ColumnType.BF)]
         public byte[] Content
         {
             get { return content; }
             set { content = value; }
         }
 
-        [global::A.I(UpdateTimeColumn, global::A.G.BC)]
+        [global::A.Column(UpdateTimeColumn, global::A.ColumnType.BC)]
         public DateTime UpdateTime
         {
             get { return updateTime; }
@@ -319,9 +319,9 @@ namespace Ralvirix.Models
 
             return new StatusEntry()
             {
-                Key = global::A.H.F(row, a.lz.EGB()),
-                Content = global::A.H.G(row, a.lz.EHU()),
-                UpdateTime = global::A.H.md(row, a.lz.EGZ())
+                Key = global::A.RowReader.ReadString(row, a.lz.EGB()),
+                Content = global::A.RowReader.ReadBytes(row, a.lz.EHU()),
+                UpdateTime = global::A.RowReader.ReadDateTime(row, a.lz.EGZ())
             };
         }
 

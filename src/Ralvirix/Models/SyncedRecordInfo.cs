@@ -11,7 +11,7 @@ namespace Ralvirix.Models
     /// each value, so a key changed in one must change in the other, or saved values no longer read
     /// back.
     /// </summary>
-    [global::A.L("tnh")]
+    [global::A.Table("tnh")]
     internal class SyncedRecordInfo : MC
     {
         public const string TableName = "tnh";
@@ -22,14 +22,14 @@ namespace Ralvirix.Models
         /// From or the setter replaces it.
         /// </summary>
         private DateTime sync = DateTime.Now;
-        [global::A.I(SyncColumn, global::A.G.BC)]
+        [global::A.Column(SyncColumn, global::A.ColumnType.BC)]
         public DateTime Sync
         {
             get { return sync; }
             set { sync = value; }
         }
         private string note;
-        [global::A.I(NoteColumn)]
+        [global::A.Column(NoteColumn)]
         public string Note
         {
             get { return note; }
@@ -78,21 +78,21 @@ namespace Ralvirix.Models
                 return null;
 
             SyncedRecordInfo model = new SyncedRecordInfo();
-            model.BAKN = global::A.H.C(row, a.lz.EGB());
+            model.BAKN = global::A.RowReader.ReadLong(row, a.lz.EGB());
             // The cast to the enum never throws. ToValueMap writes the value back as int, so a
             // number with no named value survives the round trip unchanged.
-            model.BAKO = (SportTypeProtoEnum)global::A.H.B(row, a.lz.EHC());
-            model.BAKQ = global::A.H.F(row, a.lz.EGK());
-            model.BAKP = global::A.H.F(row, a.lz.EHJ());
-            model.BAKR = global::A.H.F(row, a.lz.EHK());
-            model.BAKS = global::A.H.F(row, a.lz.EHL());
-            model.BAKT = global::A.H.F(row, a.lz.EHM());
-            model.BAKU = global::A.H.E(row, a.lz.EHN());
-            model.BAKV = global::A.H.F(row, a.lz.EHG());
-            model.BAKW = global::A.H.md(row, a.lz.EGZ());
-            model.BAKX = global::A.H.F(row, a.lz.EHH());
-            model.Sync = global::A.H.md(row, a.lz.EOQ());
-            model.Note = global::A.H.F(row, a.lz.EOR());
+            model.BAKO = (SportTypeProtoEnum)global::A.RowReader.ReadInt(row, a.lz.EHC());
+            model.BAKQ = global::A.RowReader.ReadString(row, a.lz.EGK());
+            model.BAKP = global::A.RowReader.ReadString(row, a.lz.EHJ());
+            model.BAKR = global::A.RowReader.ReadString(row, a.lz.EHK());
+            model.BAKS = global::A.RowReader.ReadString(row, a.lz.EHL());
+            model.BAKT = global::A.RowReader.ReadString(row, a.lz.EHM());
+            model.BAKU = global::A.RowReader.ReadDouble(row, a.lz.EHN());
+            model.BAKV = global::A.RowReader.ReadString(row, a.lz.EHG());
+            model.BAKW = global::A.RowReader.ReadDateTime(row, a.lz.EGZ());
+            model.BAKX = global::A.RowReader.ReadString(row, a.lz.EHH());
+            model.Sync = global::A.RowReader.ReadDateTime(row, a.lz.EOQ());
+            model.Note = global::A.RowReader.ReadString(row, a.lz.EOR());
 
             return model;
         }
