@@ -61,8 +61,8 @@ namespace L
         {
             // Both keys are computed from the whole message rather than copied from a single
             // field.
-            RecordKey = M.C(bet);
-            GroupId = M.F(bet);
+            RecordKey = BetKeys.RecordKey(bet);
+            GroupId = BetKeys.GroupId(bet);
             WebAndUserName = bet.WebAndUserName;
             BetTime = bet.BetTime;
             PlayAndHandicapTypeName = bet.PlayAndHandicapTypeName;
@@ -90,7 +90,7 @@ namespace L
             IsStrong = bet.IsStrong;
             // This receives the names already resolved above, not the message's own HomeTeamName
             // and AwayTeamName, so it must stay after those assignments.
-            BetTeamName = M.A(bet.BetTeam, bet.HandicapType, HomeTeamName, AwayTeamName);
+            BetTeamName = BetKeys.BetTeamName(bet.BetTeam, bet.HandicapType, HomeTeamName, AwayTeamName);
             BetMoney = bet.BetMoney;
             BetStateName = bet.BetStateName;
             MockBet = bet.MockBet;

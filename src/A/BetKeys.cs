@@ -5,13 +5,13 @@ namespace A
     /// <summary>
     /// Keys and names that BetRecord computes from a bet message.
     /// </summary>
-    internal static class M
+    internal static class BetKeys
     {
         /// <summary>
         /// Name of the team a bet is on. Only handicap and standard bets are on a team; other bets,
         /// and a draw, keep the side's own name.
         /// </summary>
-        public static string A(BetTeamProtoEnum betTeam, HandicapTypeProtoEnum handicapType, string homeTeamName, string awayTeamName)
+        public static string BetTeamName(BetTeamProtoEnum betTeam, HandicapTypeProtoEnum handicapType, string homeTeamName, string awayTeamName)
         {
             if (handicapType == HandicapTypeProtoEnum.Give || handicapType == HandicapTypeProtoEnum.Standard)
             {
@@ -24,7 +24,7 @@ namespace A
         /// <summary>
         /// Key of one bet: the account and the site's bet numbers.
         /// </summary>
-        public static string C(BetProtoMessage bet)
+        public static string RecordKey(BetProtoMessage bet)
         {
             return string.Join("|", bet.WebAndUserName, bet.BetNumberID, bet.BetNumberID2);
         }
@@ -32,7 +32,7 @@ namespace A
         /// <summary>
         /// Group of a bet: the game and handicap it was placed on, shared by the bets on them.
         /// </summary>
-        public static string F(BetProtoMessage bet)
+        public static string GroupId(BetProtoMessage bet)
         {
             return string.Join("|", bet.GameTag, bet.HandicapTag);
         }
